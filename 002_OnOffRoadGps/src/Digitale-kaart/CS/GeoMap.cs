@@ -1,0 +1,645 @@
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+using RotateImage;
+using System;
+using System.Drawing;
+using System.Drawing.Drawing2D;
+using System.IO;
+using System.Runtime.CompilerServices;
+using System.Text;
+using System.Windows.Forms;
+
+namespace OnOffRoadGps {
+    public partial class GeoMap : Form {
+        private string save = "";
+
+        private void lblDoelLatLng_TextChanged(object sender, EventArgs e) {
+            int num;
+            if (Operators.CompareString(lblDoelLat.Text, "0", TextCompare: false) == 0 || Operators.CompareString(lblDoelLng.Text, "0", TextCompare: false) == 0) {
+                num = 0;
+            }
+            else {
+                checked { num = 1; }
+            }
+            bool enabled = num != 0;
+            btnDoelTonen.Enabled = enabled;
+            chbNavDoel.Enabled = enabled;
+            chbAanDoel.Enabled = enabled;
+        }
+
+        private void btnPlakDoel_Click(object sender, EventArgs e) {
+            DoelLL = PlakLL;
+            lblDoelLat.Text = Conversions.ToString(DoelLL.Lat);
+            lblDoelLng.Text = Conversions.ToString(DoelLL.Lng);
+            chbAanDoel.Checked = false;
+        }
+
+        private void btnDoelTonen_Click(object sender, EventArgs e) {
+            chbGPSvolgen.Checked = false;
+            chbAanDoel.Checked = true;
+            saveLL = DoelLL;
+            MaakMap(saveLL);
+        }
+
+        private void chbRouteEind_CheckedChanged(object sender, EventArgs e) {
+            if (!init)  return; 
+            checked {
+                if (chbRouteEind.Checked) {
+                    chbRouteBegin.Checked = false;
+                    DoelLL = RouteData[RouteData.Count - 1];
+                    lblDoelLat.Text = Conversions.ToString(DoelLL.Lat);
+                    lblDoelLng.Text = Conversions.ToString(DoelLL.Lng);
+                    chbAanDoel.Checked = false;
+                    chbAanDoel.Checked = true;
+                }
+            }
+            MaakMap(saveLL);
+        }
+
+        private void chbRouteBegin_CheckedChanged(object sender, EventArgs e) {
+            if (!init) { return; }
+            if (chbRouteBegin.Checked) {
+                chbRouteEind.Checked = false;
+                DoelLL = RouteData[0];
+                lblDoelLat.Text = Conversions.ToString(DoelLL.Lat);
+                lblDoelLng.Text = Conversions.ToString(DoelLL.Lng);
+                chbAanDoel.Checked = false;
+                chbAanDoel.Checked = true;
+            }
+            MaakMap(saveLL);
+        }
+
+        private void btnNaarLinks_Click(object sender, EventArgs e) {
+            GeoMap GeoMap = this;
+            GPSControl.GPSControl ctrGps = this.ctrGps;
+            checked {
+                int width = picMap.Width;
+                int height = picMap.Height;
+                Point point = new Point(picMap.Width, (int)Math.Round(picMap.Height / 2.0));
+                GeoMap.saveLL = ctrGps.MercatorXY2LL(width, height, point, saveLL, Conversions.ToInteger(btnZoom.Text));
+            }
+            MaakMap(saveLL);
+        }
+
+        private void btnNaarRechts_Click(object sender, EventArgs e) {
+            GeoMap GeoMap = this;
+            GPSControl.GPSControl ctrGps = this.ctrGps;
+            checked {
+                int width = picMap.Width;
+                int height = picMap.Height;
+                Point point = new Point(0, (int)Math.Round(picMap.Height / 2.0));
+                GeoMap.saveLL = ctrGps.MercatorXY2LL(width, height, point, saveLL, Conversions.ToInteger(btnZoom.Text));
+            }
+            MaakMap(saveLL);
+        }
+
+        private void btnNaarBoven_Click(object sender, EventArgs e) {
+            GeoMap GeoMap = this;
+            GPSControl.GPSControl ctrGps = this.ctrGps;
+            checked {
+                int width = picMap.Width;
+                int height = picMap.Height;
+                Point point = new Point((int)Math.Round(picMap.Width / 2.0), picMap.Height);
+                GeoMap.saveLL = ctrGps.MercatorXY2LL(width, height, point, saveLL, Conversions.ToInteger(btnZoom.Text));
+            }
+            MaakMap(saveLL);
+        }
+
+        private void btnNaarOnder_Click(object sender, EventArgs e) {
+            GeoMap GeoMap = this;
+            GPSControl.GPSControl ctrGps = this.ctrGps;
+            checked {
+                int width = picMap.Width;
+                int height = picMap.Height;
+                Point point = new Point((int)Math.Round(picMap.Width / 2.0), 0);
+                GeoMap.saveLL = ctrGps.MercatorXY2LL(width, height, point, saveLL, Conversions.ToInteger(btnZoom.Text));
+            }
+            MaakMap(saveLL);
+        }
+
+        private void btnDoelUitLijst_Click(object sender, EventArgs e) {
+            SluitPnl();
+            pnlIndex.Visible = true;
+        }
+
+        private void btnLR_Click(object sender, EventArgs e) {
+            SluitPnl();
+            string name = ((Button)sender).Name;
+            if (Operators.CompareString(name, "btnHoofdL", TextCompare: false) == 0) {
+                pnlIndex.Visible = true;
+            }
+            else if (Operators.CompareString(name, "btnParkeerL", TextCompare: false) == 0) {
+                pnlHoofd.Visible = true;
+            }
+            else if (Operators.CompareString(name, "btnDoelL", TextCompare: false) == 0) {
+                pnlParkeer.Visible = true;
+            }
+            else if (Operators.CompareString(name, "btnRouteL", TextCompare: false) == 0) {
+                pnlDoel.Visible = true;
+            }
+            else if (Operators.CompareString(name, "btnLogL", TextCompare: false) == 0) {
+                pnlRoute.Visible = true;
+            }
+            else if (Operators.CompareString(name, "btnIndexL", TextCompare: false) == 0) {
+                pnlLog.Visible = true;
+            }
+            else if (Operators.CompareString(name, "btnHoofdR", TextCompare: false) == 0) {
+                pnlParkeer.Visible = true;
+            }
+            else if (Operators.CompareString(name, "btnParkeerR", TextCompare: false) == 0) {
+                pnlDoel.Visible = true;
+            }
+            else if (Operators.CompareString(name, "btnDoelR", TextCompare: false) == 0) {
+                pnlRoute.Visible = true;
+            }
+            else if (Operators.CompareString(name, "btnRouteR", TextCompare: false) == 0) {
+                pnlLog.Visible = true;
+            }
+            else if (Operators.CompareString(name, "btnLogR", TextCompare: false) == 0) {
+                pnlIndex.Visible = true;
+            }
+            else if (Operators.CompareString(name, "btnIndexR", TextCompare: false) == 0) {
+                pnlHoofd.Visible = true;
+            }
+        }
+
+        private void btnIndex_Click(object sender, EventArgs e) {
+            ltbIndexFiles.Text = btnIndex.Text;
+            pnlIndexFile.Visible = true;
+        }
+
+        private void btnIndexOK_Click(object sender, EventArgs e) {
+            if (ltbIndexFiles.SelectedIndex != -1) {
+                SaveIndexBestand = IndexBestand;
+                IndexBestand = ltbIndexFiles.Text;
+                pnlIndexFile.Visible = false;
+                LaadIndex();
+            }
+            pnlIndexFile.Visible = false;
+        }
+
+        private void LaadIndex() {
+            if (!File.Exists(Folder + IndexBestand)) // checken bestand
+            {
+                IndexBestand = SaveIndexBestand;
+                return;
+            }
+            FileStream fileStream = null;
+            checked {
+                try {
+                    FileInfo fileInfo = new FileInfo(Folder + IndexBestand);
+                    fileStream = fileInfo.OpenRead();
+                    int length = (int)fileInfo.Length;
+                    byte[] bytes = new byte[length + 1];
+                    int num = fileStream.Read(bytes, 0, length);
+                    string[] array = Encoding.UTF8.GetString(bytes, 0, length).Split('\r');
+                    if (Operators.CompareString(array[0].ToLower(), "<tiles index>", TextCompare: false) != 0) {
+                        throw new Exception(Conversions.ToString(Operators.ConcatenateObject(Interaction.IIf(Engels, "This is not a", "Dit is geen"), " <Tiles Index>.")));
+                    }
+                    ltbIndex.Items.Clear();
+                    int num2 = array.Length - 1;
+                    for (int i = 1; i <= num2; i++) {
+                        ltbIndex.Items.Add(array[i]);
+                    }
+                }
+                catch (Exception ex) {
+                    ProjectData.SetProjectError(ex);
+                    Exception ex2 = ex;
+                    MessageBox.Show("Error: " + ex2.Message);
+                    IndexBestand = SaveIndexBestand;
+                    ProjectData.ClearProjectError();
+                } finally {
+                    fileStream?.Close();
+                }
+            }
+        }
+
+        private void btnRoute_Click(object sender, EventArgs e) {
+            ltbRouteFiles.Text = btnRoute.Text;
+            pnlRouteFile.BringToFront();
+            pnlRouteFile.Visible = true;
+        }
+
+        private void btnRouteOK_Click(object sender, EventArgs e) {
+            if (ltbRouteFiles.SelectedIndex != -1) {
+                RouteBestand = ltbRouteFiles.Text;
+                pnlRouteFile.Visible = false;
+                LaadRoute(false);
+            }
+            pnlRouteFile.Visible = false;
+        }
+
+        private void LaadRoute(bool Track) {
+            string path;
+            if (Track) {
+                path = lblGPXFileNaam.Text;
+                if (!File.Exists(Folder + path)) {
+                    Interaction.MsgBox(Interaction.IIf(Engels, "file not found", "bestandenlijst niet gevonden"), MsgBoxStyle.Exclamation);
+                    return;
+                }
+            }
+            else {
+                path = RouteBestand;
+                if (!File.Exists(Folder + path)) {
+                    RouteBestand = "";
+                    lblRoute.Text = "(route)";
+                    Interaction.MsgBox(Interaction.IIf(Engels, "file not found", "bestandenlijst niet gevonden"), MsgBoxStyle.Exclamation);
+                    return;
+                }
+            }
+            FileStream fileStream = null;
+            checked {
+                try {
+                    string msg = Conversions.ToString(Interaction.IIf(Engels, "No route contains.", "Bevat geen route."));
+                    FileInfo fileInfo = new FileInfo(Folder + path);
+                    fileStream = fileInfo.OpenRead();
+                    int length = (int)fileInfo.Length;
+                    byte[] bytes = new byte[length + 1];
+                    int num = fileStream.Read(bytes, 0, length);
+                    string text = Encoding.UTF8.GetString(bytes, 0, length);
+                    string text2 = Path.GetExtension(path).ToLower();
+                    if (Operators.CompareString(text2, ".kml", TextCompare: false) == 0) {
+                        int num2 = text.IndexOf("<GeometryCollection>");
+                        if (num2 == -1) {
+                            throw new Exception(msg);
+                        }
+                        num2 = text.IndexOf("<LineString>", num2);
+                        if (num2 == -1) {
+                            throw new Exception(msg);
+                        }
+                        num2 = text.IndexOf("<coordinates>", num2) + 13;
+                        int num3 = text.IndexOf("</coordinates>", num2);
+                        if (num3 == -1) {
+                            throw new Exception(msg);
+                        }
+                        string[] array = text.Substring(num2, num3 - num2).Replace(" ", ",").Split(',');
+                        int num4 = array.Length - 1;
+                        if (Operators.CompareString(array[num4], "", TextCompare: false) == 0) {
+                            num4--;
+                        }
+                        RouteData.Clear();
+                        int num5 = 0;
+                        int num6 = num4;
+                        for (int i = num5; i <= num6; i += 3) {
+                            GPSControl.GPSControl.LatLngstuc item;
+                            item.Lat = Conversion.Val(array[i + 1]);
+                            item.Lng = Conversion.Val(array[i]);
+                            RouteData.Add(item);
+                        }
+                    }
+                    else if (Operators.CompareString(text2, ".gpx", TextCompare: false) == 0) {
+                        string text3 = "<rtept ";
+                        int num7 = text.IndexOf(text3);
+                        if (num7 == -1) {
+                            text3 = "<trkpt ";
+                            num7 = text.IndexOf(text3);
+                            if (num7 == -1) {
+                                if (Track) {
+                                    return;
+                                }
+                                throw new Exception(msg);
+                            }
+                        }
+                        if (Track) {
+                            TrackData.Clear();
+                        }
+                        else {
+                            RouteData.Clear();
+                        }
+                        for (num7 = text.IndexOf(text3); num7 != -1; num7 = text.IndexOf(text3, num7 + 1)) {
+                            string[] array2 = text.Substring(num7 + 7, text.IndexOf(">", num7) - num7 - 7).Replace("=", "").Replace("\"", "")
+                                .Split(' ');
+                            GPSControl.GPSControl.LatLngstuc latLngstuc;
+                            if (array2[0].StartsWith("lat")) {
+                                latLngstuc.Lat = Conversion.Val(array2[0].Substring(3));
+                                latLngstuc.Lng = Conversion.Val(array2[1].Substring(3));
+                            }
+                            else {
+                                latLngstuc.Lat = Conversion.Val(array2[1].Substring(3));
+                                latLngstuc.Lng = Conversion.Val(array2[0].Substring(3));
+                            }
+                            if (Track) {
+                                TrackData.Add(latLngstuc);
+                            }
+                            else {
+                                RouteData.Add(latLngstuc);
+                            }
+                        }
+                    }
+                    if (!Track) {
+                        chbRouteTeken.Enabled = true;
+                        lblRoute.Text = Path.GetFileName(path);
+                    }
+                }
+                catch (Exception ex) {
+                    ProjectData.SetProjectError(ex);
+                    Exception ex2 = ex;
+                    Interaction.MsgBox("Error: " + ex2.Message);
+                    ProjectData.ClearProjectError();
+                } finally {
+                    fileStream?.Close();
+                }
+            }
+        }
+
+        private void lblRoute_TextChanged(object sender, EventArgs e) {
+            bool flag = !(Operators.CompareString(lblRoute.Text, "(route)", TextCompare: false) == 0);
+            chbRouteTeken.Checked = flag;
+            chbRouteBegin.Checked = flag;
+            chbRouteEind.Checked = flag;
+            chbRouteTeken.Enabled = flag;
+            chbRouteBegin.Enabled = flag;
+            chbRouteEind.Enabled = flag;
+        }
+
+        private void chbRouteTeken_CheckedChanged(object sender, EventArgs e) {
+            MaakMap(saveLL);
+        }
+
+        private void btnInfoPaneel_Click(object sender, EventArgs e) {
+            checked {
+                if (pnlInfo.Left == 0) {
+                    pnlInfo.Left = 0 - pnlInfo.Width;
+                    btnInfoPaneel.Left = 0;
+                    btnInfoPaneel.Text = ">";
+                    SluitPnl();
+                }
+                else {
+                    pnlInfo.Left = 0;
+                    btnInfoPaneel.Left = pnlInfo.Width;
+                    btnInfoPaneel.Text = "<";
+                }
+            }
+        }
+
+        private void Map_SizeChanged(object sender, EventArgs e) {
+            MaakMap(saveLL);
+        }
+
+        private void rbnKmNiNm_CheckedChanged(object sender, EventArgs e) {
+            if (rbnKm.Checked) {
+                ctrGps.NMKSpeed = ctrGps.KPHPerKnot;
+                NMK = "km/h";
+                Maat = "k";
+            }
+            else if (rbnMi.Checked) {
+                ctrGps.NMKSpeed = ctrGps.MPHPerKnot;
+                NMK = "mi/h";
+                Maat = "m";
+            }
+            else {
+                ctrGps.NMKSpeed = ctrGps.NPHPerKnot;
+                NMK = "nm/h";
+                Maat = "n";
+            }
+            Label8.Text = NMK;
+            Label9.Text = NMK.Substring(0, 2);
+            MaakMap(saveLL);
+        }
+
+        private void btnVernieuwRoute_Click(object sender, EventArgs e) {
+            BestandenOphalen("*.gpx");
+        }
+
+        private void btnVernieuwIndex_Click(object sender, EventArgs e) {
+            BestandenOphalen("*.txt");
+        }
+
+        private void BestandenOphalen(string ext) {
+            string Files = bestandenlijst(ext, "");
+            if (Operators.CompareString(ext, "*.gpx", TextCompare: false) == 0) {
+                Files = bestandenlijst("*.kml", Files);
+            }
+            string[] array = Files.Replace("\n", "").Split('\r');
+            Array.Sort(array);
+            ListBox listBox = (Operators.CompareString(ext, "*.txt", TextCompare: false) == 0) ? ltbIndexFiles : ltbRouteFiles;
+            listBox.Items.Clear();
+            checked {
+                int num = array.Length - 1;
+                for (int i = 0; i <= num; i++) {
+                    listBox.Items.Add(array[i]);
+                }
+            }
+        }
+
+        private string bestandenlijst(string ext, string Files) {
+            DirectoryInfo directoryInfo = new DirectoryInfo(Folder);
+            FileInfo[] files = directoryInfo.GetFiles(ext);
+            FileInfo[] array = files;
+            checked {
+                for (int i = 0; i < array.Length; i++) {
+                    FileInfo fileInfo = array[i];
+                    if (Files.Length != 0) {
+                        Files += "\r\n";
+                    }
+                    Files += fileInfo.Name;
+                }
+                return Files;
+            }
+        }
+
+        private void chbDPI_CheckStateChanged(object sender, EventArgs e) {
+            MaakMap(saveLL);
+        }
+
+        private void chbRotate_CheckStateChanged(object sender, EventArgs e) {
+            if (chbRotate.Checked) {
+                chbGPSvolgen.Checked = true;
+            }
+            else {
+                MaakMap(saveLL);
+            }
+        }
+
+        private void trkPijl_ValueChanged(object sender, EventArgs e) {
+            int value = trkPijl.Value;
+            if (value < 13) {
+                trkPijl.Value = 10;
+            }
+            else if (value < 18) {
+                trkPijl.Value = 15;
+            }
+            else if (value < 23) {
+                trkPijl.Value = 20;
+            }
+            else if (value < 28) {
+                trkPijl.Value = 25;
+            }
+            else if (value < 33) {
+                trkPijl.Value = 30;
+            }
+            else if (value < 38) {
+                trkPijl.Value = 35;
+            }
+            else if (value > 37) {
+                trkPijl.Value = 40;
+            }
+            MaakMap(saveLL);
+        }
+
+        private void TrackLog() {
+            if (!MaakTrack) { return; }
+            if (!LLValid) { return; }
+            if (!TimeValid) { return; }
+            if (lblFix.BackColor != Color.Green) {
+                if (TrkSeg) {
+                    TrkSeg = false;
+                    opslaan("</trkseg>\r\n", true);
+                }
+            }
+            else {
+                bool opslaagknop = false;
+                if (Math.Abs(ctrGps.Latitude - saveLat) > LatLngFMG) {
+                    saveLat = ctrGps.Latitude;
+                    opslaagknop = true;
+                }
+                if (Math.Abs(ctrGps.Longitude - saveLng) > LatLngFMG) {
+                    saveLng = ctrGps.Longitude;
+                    opslaagknop = true;
+                }
+                if (Math.Abs(ctrGps.Heading - saveHeading) > RichtingFMG) {
+                    saveHeading = ctrGps.Heading;
+                    opslaagknop = true;
+                }
+                if (opslaagknop) {
+                    track();
+                }
+            }
+        }
+
+        private void track() {
+            if (!LLValid) { return; }
+            if (!TimeValid) { return; }
+            if (!TrkSeg) {
+                TrkSeg = true;
+                opslaan("<trkseg>\r\n", false);
+            }
+            string saveme;
+            checked {
+                GPSControl.GPSControl.LatLngstuc item;
+                item.Lat = ctrGps.Latitude;
+                item.Lng = ctrGps.Longitude;
+                if (chbShow.Checked) {
+                    TrackData.Add(item);
+                }
+                string text = Strings.Format(ctrGps.UTCDateTime, "yyyy-MM-ddTHH:mm:ssZ");
+                Regels++;
+                lblRegels.Text = Conversions.ToString(Regels);
+                saveme = "<trkpt lat=\"" + string.Format("{0:N8}", ctrGps.Latitude).Replace(",", ".") + "\" lon=\"" + string.Format("{0:N8}", ctrGps.Longitude).Replace(",", ".") + "\">\r\n";
+                saveme = saveme + "<time>" + text + "</time>\r\n";
+                saveme = saveme + "<course>" + Conversions.ToString(ctrGps.Heading).Replace(",", ".") + "</course>\r\n";
+                saveme = saveme + "<desc>RTP " + Conversions.ToString(Regels) + "</desc>\r\n";
+                saveme += "</trkpt>" + "\r\n";
+            }
+            opslaan(saveme, false);
+        }
+
+        private void btnStart_Click(object sender, EventArgs e) {
+            Regels = 0;
+            lblRegels.Text = "";
+            if (!ctrGps.IsPortOpen) {
+                Interaction.MsgBox(Interaction.IIf(Engels, "GPS is off", "GPS staat uit!"), MsgBoxStyle.Exclamation);
+                return;
+            }
+            try {
+                string text = Strings.Format(ctrGps.UTCDateTime.ToLocalTime(), "yyMMdd_HHmm");
+                lblGPXFileNaam.Text = "TRK_" + text + ".gpx";
+                GPXFilenaam = Folder + "\\" + lblGPXFileNaam.Text;
+                string text2 = lblGPX.Text.Replace("TRACKNAAM", lblGPXFileNaam.Text.Replace(".gpx", "")) + "\r\n";
+                try {
+                    if (File.Exists(GPXFilenaam)) {
+                        File.Delete(GPXFilenaam);
+                    }
+                    StreamWriter streamWriter = new StreamWriter(GPXFilenaam);
+                    try {
+                        streamWriter.Write(text2);
+                        streamWriter.Close();
+                    }
+                    finally {
+                        if (streamWriter != null) {
+                            streamWriter.Dispose();
+                        }
+                    }
+                }
+                catch (Exception ex) {
+                    ProjectData.SetProjectError(ex);
+                    Exception ex2 = ex;
+                    Interaction.MsgBox(ex2.Message);
+                    ProjectData.ClearProjectError();
+                }
+                btnStart.Enabled = false;
+                btnStop.Enabled = true;
+                chbShow.Enabled = true;
+                btnPauseResume.Enabled = true;
+                btnPauseResume.Text = Conversions.ToString(Interaction.IIf(Engels, "Pause", "Pauze"));
+                saveLat = 0.0;
+                saveLng = 0.0;
+                saveHeading = 0.0;
+                Regels = 0;
+                MaakTrack = true;
+                track();
+            }
+            catch (Exception ex3) {
+                ProjectData.SetProjectError(ex3);
+                Exception ex4 = ex3;
+                ProjectData.ClearProjectError();
+            }
+        }
+
+        private void opslaan(string SaveData, bool mode) {
+            if (SaveData.Length == 0 && !mode) {
+                return;
+            }
+            if (GPXFilenaam.Length == 0) {
+                return;
+            }
+            save += SaveData;
+            if (save.Length <= 2048 && !mode) {
+                return;
+            }
+            try {
+                using (StreamWriter streamWriter = File.AppendText(GPXFilenaam)) {
+                    streamWriter.WriteLine(save);
+                    streamWriter.Close();
+                }
+            }
+            catch (Exception ex) {
+                ProjectData.SetProjectError(ex);
+                Exception ex2 = ex;
+                Interaction.MsgBox(Conversions.ToString(Operators.ConcatenateObject(ex2.Message + "\r\n", Interaction.IIf(Engels, " edit/correct " + lblGPXFileNaam.Text + " for using this file", " edit/corrigeer " + lblGPXFileNaam.Text + " voor gebruik van dit bestand"))));
+                btnStart.Enabled = true;
+                btnPauseResume.Enabled = false;
+                btnStop.Enabled = false;
+                ProjectData.ClearProjectError();
+            }
+            finally {
+                save = "";
+            }
+        }
+
+        private void btnPauseResume_Click(object sender, EventArgs e) {
+            if (btnPauseResume.Text.StartsWith("Pau")) {
+                if (TrkSeg) {
+                    track();
+                    TrkSeg = false;
+                    opslaan("</trkseg>\r\n", false);
+                }
+                btnPauseResume.Text = Conversions.ToString(Interaction.IIf(Engels, "Resume", "Verder"));
+                MaakTrack = false;
+            }
+            else {
+                if (!TrkSeg) {
+                    TrkSeg = true;
+                    opslaan("<trkseg>\r\n", false);
+                    track();
+                }
+                btnPauseResume.Text = Conversions.ToString(Interaction.IIf(Engels, "Pause", "Pauze"));
+                MaakTrack = true;
+            }
+        }
+
+        private void btnStop_Click(object sender, EventArgs e) {
+            StopTrack();
+        }
+    }
+}
