@@ -124,6 +124,27 @@ namespace GPSControl
 
 		private const double PIdiv180 = 0.017453292519943295;
 
+		public GPSControl()
+		{
+			GotFocus += GPSControl_GotFocus;
+			MPHPerKnot = 1.150779;
+			NPHPerKnot = 1.0;
+			KPHPerKnot = 1.852;
+			NMKSpeed = KPHPerKnot;
+			SatSol = new Satellietstuc[12];
+			SatView = new Satellietstuc[12];
+			Sats = new Satellietstuc[12];
+			offset = 268435456.0;
+			radius = offset / 3.1415926535897931;
+			GidPoort = new GidGPS();
+			InitializeComponent();
+			cmbPoort.Items.AddRange(SerialPort.GetPortNames());
+			cmbPoort.Items.Add("GID");
+			_TimeOut = 5;
+			BaudRate = 4800;
+			PortName = "COM1";
+		}
+
 		public bool ToonTile
 		{
 			set
@@ -913,12 +934,12 @@ namespace GPSControl
 				EventHandler value2 = new EventHandler(chbGPSaan_CheckStateChanged);
 				if (_chbGPSaan != null)
 				{
-					_chbGPSaan.CheckStateChanged -= value2;
+					_chbGPSaan.CheckedChanged -= value2;
 				}
 				_chbGPSaan = value;
 				if (_chbGPSaan != null)
 				{
-					_chbGPSaan.CheckStateChanged += value2;
+					_chbGPSaan.CheckedChanged += value2;
 				}
 			}
 		}
@@ -1826,6 +1847,7 @@ namespace GPSControl
                     _PrecisionToRead = true;
                     _HorizontalDilutionOfPrecisionToRead = position.HorizontalDilutionOfPrecisionValid;
                 }
+                Tile();
             }
         }
 
@@ -1866,6 +1888,51 @@ namespace GPSControl
         }
 
         private bool satsInit;
+
+        private void ParseGPRMC(string[] Words)
+        {
+            checked
+            {
+                if (Words[1].Length >= 6 && Words[9].Length == 6)
+                {
+                    int time = (int)Math.Round(Conversion.Fix(Conversion.Val(Words[1])));
+                    int date = (int)Math.Round(Conversion.Val(Words[9]));
+                    _UTCDateTime = new DateTime((date % 100 < 80 ? 2000 : 1900) + date % 100, date / 100 % 100, date / 10000, time / 10000, time / 100 % 100, time % 100, DateTimeKind.Utc);
+                    _UTCDateTimeToRead = true;
+                }
+                if (Operators.CompareString(Words[2], "A", false) != 0)
+                {
+                    return;
+                }
+                if (Words[3].Length != 0 && Words[5].Length != 0)
+                {
+                    double lat = Conversion.Val(Words[3]);
+                    double lng = Conversion.Val(Words[5]);
+                    _Latitude = Conversion.Fix(lat / 100.0) + (lat - Conversion.Fix(lat / 100.0) * 100.0) / 60.0;
+                    _Longitude = Conversion.Fix(lng / 100.0) + (lng - Conversion.Fix(lng / 100.0) * 100.0) / 60.0;
+                    if (Operators.CompareString(Words[4], "S", false) == 0)
+                    {
+                        _Latitude = 0.0 - _Latitude;
+                    }
+                    if (Operators.CompareString(Words[6], "W", false) == 0)
+                    {
+                        _Longitude = 0.0 - _Longitude;
+                    }
+                    _LatitudeToRead = true;
+                    _LongitudeToRead = true;
+                }
+                if (Words[7].Length != 0)
+                {
+                    _Speed = (int)Math.Round(Conversion.Val(Words[7]) * NMKSpeed);
+                    _SpeedToRead = true;
+                }
+                if (Words[8].Length != 0)
+                {
+                    _Heading = (int)Math.Round(Conversion.Val(Words[8]));
+                    _HeadingToRead = true;
+                }
+            }
+        }
 
         private string[] gsvSentences = new string[3];
 

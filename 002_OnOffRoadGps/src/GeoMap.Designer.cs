@@ -1824,7 +1824,7 @@ namespace OnOffRoadGps
             this.MinimizeBox = false;
             this.Name = "GeoMap";
             this.Text = "OnOffRoadGps";
-            this.WindowState = FormWindowState.Maximized;
+            this.WindowState = FormWindowState.Normal;
             this.pnlIndex.ResumeLayout(false);
             this.pnlIndexFile.ResumeLayout(false);
             this.pnlParkeer.ResumeLayout(false);

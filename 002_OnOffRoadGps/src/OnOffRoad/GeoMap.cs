@@ -8,15 +8,6 @@ namespace OnOffRoadGps
 {
     public partial class GeoMap : System.Windows.Forms.Form
     {
-        #region Constructor
-        public GeoMap()
-        {
-            this.InitializeComponent();
-            this.picMap.Focus();
-        }
-
-        #endregion
-
         internal virtual System.Windows.Forms.Label lblDoelLat
         {
             [global::System.Diagnostics.DebuggerNonUserCode()]
@@ -95,12 +86,12 @@ namespace OnOffRoadGps
                 EventHandler value2 = chbAanDoel_CheckedChanged;
                 if (_chbAanDoel != null)
                 {
-                    _chbAanDoel.CheckStateChanged -= value2;
+                    _chbAanDoel.CheckedChanged -= value2;
                 }
                 _chbAanDoel = value;
                 if (_chbAanDoel != null)
                 {
-                    _chbAanDoel.CheckStateChanged += value2;
+                    _chbAanDoel.CheckedChanged += value2;
                 }
             }
         }
@@ -141,12 +132,12 @@ namespace OnOffRoadGps
                 EventHandler value2 = chbNavDoel_CheckedChanged;
                 if (_chbNavDoel != null)
                 {
-                    _chbNavDoel.CheckStateChanged -= value2;
+                    _chbNavDoel.CheckedChanged -= value2;
                 }
                 _chbNavDoel = value;
                 if (_chbNavDoel != null)
                 {
-                    _chbNavDoel.CheckStateChanged += value2;
+                    _chbNavDoel.CheckedChanged += value2;
                 }
             }
         }
@@ -907,12 +898,12 @@ namespace OnOffRoadGps
                 EventHandler value2 = chbShow_CheckedChanged;
                 if (_chbShow != null)
                 {
-                    _chbShow.CheckStateChanged -= value2;
+                    _chbShow.CheckedChanged -= value2;
                 }
                 _chbShow = value;
                 if (_chbShow != null)
                 {
-                    _chbShow.CheckStateChanged += value2;
+                    _chbShow.CheckedChanged += value2;
                 }
             }
         }

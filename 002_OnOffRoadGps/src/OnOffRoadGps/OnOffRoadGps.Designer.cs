@@ -70,13 +70,13 @@ namespace OnOffRoadGps
 				EventHandler eventHandler = chbAanAuto_CheckedChanged;
 				if (_chbAanAuto != null)
 				{
-					_chbAanAuto.CheckStateChanged -= eventHandler;
+					_chbAanAuto.CheckedChanged -= eventHandler;
 				}
 
 				_chbAanAuto = value;
 				if (_chbAanAuto != null)
 				{
-					_chbAanAuto.CheckStateChanged += eventHandler;
+					_chbAanAuto.CheckedChanged += eventHandler;
 				}
 			}
 		}
@@ -188,13 +188,13 @@ namespace OnOffRoadGps
 				EventHandler eventHandler = chbNavAuto_CheckedChanged;
 				if (_chbNavAuto != null)
 				{
-					_chbNavAuto.CheckStateChanged -= eventHandler;
+					_chbNavAuto.CheckedChanged -= eventHandler;
 				}
 
 				_chbNavAuto = value;
 				if (_chbNavAuto != null)
 				{
-					_chbNavAuto.CheckStateChanged += eventHandler;
+					_chbNavAuto.CheckedChanged += eventHandler;
 				}
 			}
 		}
@@ -298,13 +298,13 @@ namespace OnOffRoadGps
 				EventHandler eventHandler = chbRouteEind_CheckedChanged;
 				if (_chbRouteEind != null)
 				{
-					_chbRouteEind.CheckStateChanged -= eventHandler;
+					_chbRouteEind.CheckedChanged -= eventHandler;
 				}
 
 				_chbRouteEind = value;
 				if (_chbRouteEind != null)
 				{
-					_chbRouteEind.CheckStateChanged += eventHandler;
+					_chbRouteEind.CheckedChanged += eventHandler;
 				}
 			}
 		}
@@ -346,13 +346,13 @@ namespace OnOffRoadGps
 				EventHandler eventHandler = chbRouteBegin_CheckedChanged;
 				if (_chbRouteBegin != null)
 				{
-					_chbRouteBegin.CheckStateChanged -= eventHandler;
+					_chbRouteBegin.CheckedChanged -= eventHandler;
 				}
 
 				_chbRouteBegin = value;
 				if (_chbRouteBegin != null)
 				{
-					_chbRouteBegin.CheckStateChanged += eventHandler;
+					_chbRouteBegin.CheckedChanged += eventHandler;
 				}
 			}
 		}
@@ -490,13 +490,13 @@ namespace OnOffRoadGps
 				EventHandler eventHandler = chbRouteTeken_CheckedChanged;
 				if (_chbRouteTeken != null)
 				{
-					_chbRouteTeken.CheckStateChanged -= eventHandler;
+					_chbRouteTeken.CheckedChanged -= eventHandler;
 				}
 
 				_chbRouteTeken = value;
 				if (_chbRouteTeken != null)
 				{
-					_chbRouteTeken.CheckStateChanged += eventHandler;
+					_chbRouteTeken.CheckedChanged += eventHandler;
 				}
 			}
 		}
@@ -908,13 +908,13 @@ namespace OnOffRoadGps
 				EventHandler eventHandler = chbEngels_CheckedChanged;
 				if (_chbEngels != null)
 				{
-					_chbEngels.CheckStateChanged -= eventHandler;
+					_chbEngels.CheckedChanged -= eventHandler;
 				}
 
 				_chbEngels = value;
 				if (_chbEngels != null)
 				{
-					_chbEngels.CheckStateChanged += eventHandler;
+					_chbEngels.CheckedChanged += eventHandler;
 				}
 			}
 		}

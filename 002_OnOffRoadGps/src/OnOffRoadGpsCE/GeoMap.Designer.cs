@@ -18,12 +18,12 @@ namespace OnOffRoadGps
             }
             else
             {
-                Folder = Folder.Replace("file:\\", "");
+                Folder = Folder.Replace("file:\\", "").Replace("file:", "");
                 this.Size = new System.Drawing.Size(336, 278);
                 this.WindowState = System.Windows.Forms.FormWindowState.Normal;
                 picMap.Dock = System.Windows.Forms.DockStyle.Fill;
             }
-            Folder += "\\";
+            Folder += System.IO.Path.DirectorySeparatorChar;
             if (!System.IO.File.Exists(Folder + Oeps))
             {
                 Microsoft.VisualBasic.Interaction.MsgBox((Engels ? "This is not a Tiles Map: " : "Dit is geen Tiles folder: ") + Folder + "\r\n" + "\r\n" + "Exit!", Microsoft.VisualBasic.MsgBoxStyle.Critical);

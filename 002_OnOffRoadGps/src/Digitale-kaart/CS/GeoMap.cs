@@ -192,7 +192,7 @@ namespace OnOffRoadGps {
                     int length = (int)fileInfo.Length;
                     byte[] bytes = new byte[length + 1];
                     int num = fileStream.Read(bytes, 0, length);
-                    string[] array = Encoding.UTF8.GetString(bytes, 0, length).Split('\r');
+                    string[] array = Encoding.UTF8.GetString(bytes, 0, length).Replace("\n", "").Split('\r');
                     if (Operators.CompareString(array[0].ToLower(), "<tiles index>", TextCompare: false) != 0) {
                         throw new Exception(Conversions.ToString(Operators.ConcatenateObject(Interaction.IIf(Engels, "This is not a", "Dit is geen"), " <Tiles Index>.")));
                     }
@@ -544,7 +544,7 @@ namespace OnOffRoadGps {
             try {
                 string text = Strings.Format(ctrGps.UTCDateTime.ToLocalTime(), "yyMMdd_HHmm");
                 lblGPXFileNaam.Text = "TRK_" + text + ".gpx";
-                GPXFilenaam = Folder + "\\" + lblGPXFileNaam.Text;
+                GPXFilenaam = Folder + lblGPXFileNaam.Text;
                 string text2 = lblGPX.Text.Replace("TRACKNAAM", lblGPXFileNaam.Text.Replace(".gpx", "")) + "\r\n";
                 try {
                     if (File.Exists(GPXFilenaam)) {

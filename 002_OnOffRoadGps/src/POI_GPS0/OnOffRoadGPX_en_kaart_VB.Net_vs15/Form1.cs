@@ -11,14 +11,14 @@ namespace OnOffRoadGps
 	{
 		private string GetTile(int X, int Y, int Z)
 		{
-			string tilePath = Conversions.ToString(Z) + "\\" + Conversions.ToString(X) + "\\" + Conversions.ToString(Y);
+			string tilePath = Conversions.ToString(Z) + Path.DirectorySeparatorChar + Conversions.ToString(X) + Path.DirectorySeparatorChar + Conversions.ToString(Y);
 			string[] candidates = new string[6];
 			candidates[0] = Folder + tilePath + ".png";
 			candidates[1] = Folder + tilePath + ".jpg";
-			candidates[2] = Folder + "Sat\\" + tilePath + ".png";
-			candidates[3] = Folder + "Sat\\" + tilePath + ".jpg";
-			candidates[4] = Folder + "Ter\\" + tilePath + ".png";
-			candidates[5] = Folder + "Ter\\" + tilePath + ".jpg";
+			candidates[2] = Folder + "Sat" + Path.DirectorySeparatorChar + tilePath + ".png";
+			candidates[3] = Folder + "Sat" + Path.DirectorySeparatorChar + tilePath + ".jpg";
+			candidates[4] = Folder + "Ter" + Path.DirectorySeparatorChar + tilePath + ".png";
+			candidates[5] = Folder + "Ter" + Path.DirectorySeparatorChar + tilePath + ".jpg";
 
 			int[] searchOrder;
 			if (rbnKaart.Checked)

@@ -190,6 +190,12 @@ namespace OnOffRoadGps
         private string NMK;
         private bool TimeValid;
         private bool LLValid;
+        private Bitmap OldMap;
+        private Point WijzerMap;
+        private bool LastRaster;
+        private Point LastMapSize;
+        private int OldZoomLevel;
+        private Point OldMapTile;
 
         public GeoMap()
         {
@@ -216,6 +222,7 @@ namespace OnOffRoadGps
             TimeValid = false;
             LLValid = false;
             InitializeComponent();
+            picMap.Focus();
         }
 
         public static void Main()

@@ -5,7 +5,6 @@ using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 namespace OnOffRoadGps
 {
-    [DesignerGenerated()]
     public partial class GeoMap : System.Windows.Forms.Form
     {
         private Color defaultcolor = Color.Black;
@@ -408,13 +407,13 @@ namespace OnOffRoadGps
                 EventHandler EventHandler = this.chbRotate_CheckStateChanged;
                 if (_chbRotate != null)
                 {
-                    _chbRotate.CheckStateChanged -= EventHandler;
+                    _chbRotate.CheckedChanged -= EventHandler;
                 }
 
                 _chbRotate = value;
                 if (_chbRotate != null)
                 {
-                    _chbRotate.CheckStateChanged += EventHandler;
+                    _chbRotate.CheckedChanged += EventHandler;
                 }
             }
         }
@@ -432,13 +431,13 @@ namespace OnOffRoadGps
                 EventHandler EventHandler = this.chbGPSvolgen_CheckedChanged;
                 if (_chbGPSvolgen != null)
                 {
-                    _chbGPSvolgen.CheckStateChanged -= EventHandler;
+                    _chbGPSvolgen.CheckedChanged -= EventHandler;
                 }
 
                 _chbGPSvolgen = value;
                 if (_chbGPSvolgen != null)
                 {
-                    _chbGPSvolgen.CheckStateChanged += EventHandler;
+                    _chbGPSvolgen.CheckedChanged += EventHandler;
                 }
             }
         }
@@ -456,13 +455,13 @@ namespace OnOffRoadGps
                 EventHandler EventHandler = this.chbDPI_CheckStateChanged;
                 if (_chbDPI != null)
                 {
-                    _chbDPI.CheckStateChanged -= EventHandler;
+                    _chbDPI.CheckedChanged -= EventHandler;
                 }
 
                 _chbDPI = value;
                 if (_chbDPI != null)
                 {
-                    _chbDPI.CheckStateChanged += EventHandler;
+                    _chbDPI.CheckedChanged += EventHandler;
                 }
             }
         }
@@ -480,13 +479,13 @@ namespace OnOffRoadGps
                 EventHandler EventHandler = this.chbRaster_CheckedChanged;
                 if (_chbRaster != null)
                 {
-                    _chbRaster.CheckStateChanged -= EventHandler;
+                    _chbRaster.CheckedChanged -= EventHandler;
                 }
 
                 _chbRaster = value;
                 if (_chbRaster != null)
                 {
-                    _chbRaster.CheckStateChanged += EventHandler;
+                    _chbRaster.CheckedChanged += EventHandler;
                 }
             }
         }

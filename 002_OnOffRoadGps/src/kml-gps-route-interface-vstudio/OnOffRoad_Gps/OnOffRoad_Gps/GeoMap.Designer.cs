@@ -164,7 +164,7 @@ namespace OnOffRoadGps
                         newMapTile = ctrGps.MercatorLL2TileXY(LL, num3);
                         NieuweUsrLatLng = ctrGps.MercatorTileLLM(newMapTile, num3);
                         pointerMap = ctrGps.MercatorLL2XY(256, 256, LL.Lat, LL.Lng, NieuweUsrLatLng, num3);
-                        if (num3 == OldZoomLevel & pointerMap == WijzerMap & chbRaster.Checked == LastRaster & LastMapSize.X == num16 & LastMapSize.Y == num)
+                        if (num3 == OldZoomLevel & newMapTile == OldMapTile & pointerMap == WijzerMap & chbRaster.Checked == LastRaster & LastMapSize.X == num16 & LastMapSize.Y == num)
                         {
                             g.DrawImage(OldMap, 0, 0);
                         }
@@ -265,6 +265,7 @@ namespace OnOffRoadGps
 
                             OldMap = (Bitmap)Achtergrond.Clone();
                             WijzerMap = pointerMap;
+                            OldMapTile = newMapTile;
                             LastRaster = chbRaster.Checked;
                             LastMapSize.X = num16;
                             LastMapSize.Y = num;
