@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -124,6 +125,9 @@ namespace OnOffRoadGps.Tests
             {
                 kaart.Map.pnlHoofd.Visible = true;
                 kaart.Map.btnGPS.PerformClick();
+                Assert.True(kaart.Gps.Visible);
+                Assert.Equal(System.IO.Ports.SerialPort.GetPortNames().Concat(new[] { "GID" }), kaart.Gps.cmbPoort.Items.Cast<string>());
+                Assert.Equal(11, kaart.Gps.cmbBaudrate.Items.Count);
                 kaart.Gps.cmbPoort.SelectedItem = "GID";
                 kaart.Gps.chbGPSaan.Checked = true;
                 Assert.True(kaart.Gps.IsPortOpen);
@@ -135,6 +139,7 @@ namespace OnOffRoadGps.Tests
                 Kaart.Pump(1000);
                 Assert.Equal("52.51", kaart.Gps.txbLat.Text);
                 Kaart.Klik(kaart.Map.picMap);
+                Assert.False(kaart.Gps.Visible);
                 Kaart.Pump(1200);
                 Assert.Equal("36", kaart.Map.lblSpeed.Text);
                 Assert.Equal("90", kaart.Map.lblHeading.Text);
