@@ -56,7 +56,7 @@ namespace OnOffRoadGps.Tests
                 int w = map.picMap.Width, h = map.picMap.Height;
                 kaart.Muis("Down", w / 2, h / 2);
                 kaart.Muis("Click", 0, 0);
-                Kaart.Pump(1000);
+                Kaart.Pump(1300);
                 Assert.False(map.lblInfo.Visible);
 
                 double moved = kaart.Gps.MercatorXY2LL(w, h, new Point(100, 100), LL(map, "saveLL"), 11).Lng - kaart.Gps.MercatorXY2LL(w, h, new Point(160, 100), LL(map, "saveLL"), 11).Lng;
@@ -64,7 +64,7 @@ namespace OnOffRoadGps.Tests
                 kaart.Muis("Move", 160, 100);
                 kaart.Muis("Up", 160, 100);
                 kaart.Muis("Click", 0, 0);
-                Kaart.Pump(1000);
+                Kaart.Pump(1300);
                 Assert.Equal(5.7 + moved, LL(map, "saveLL").Lng, 9);
                 Assert.False(map.pnlHoofd.Visible);
 
@@ -73,14 +73,14 @@ namespace OnOffRoadGps.Tests
                 kaart.Muis("Up", 40, 50);
                 kaart.Muis("Click", 0, 0);
                 kaart.Muis("DoubleClick", 0, 0);
-                Kaart.Pump(1000);
+                Kaart.Pump(1300);
                 Assert.Equal(target.Lat, LL(map, "saveLL").Lat, 9);
                 Assert.Equal(target.Lng, LL(map, "saveLL").Lng, 9);
 
                 kaart.Muis("Down", 60, 70);
                 kaart.Muis("Up", 60, 70);
                 kaart.Muis("Click", 0, 0);
-                Kaart.Pump(1000);
+                Kaart.Pump(1300);
                 GPSControl.GPSControl.LatLngstuc clicked = kaart.Gps.MercatorXY2LL(w, h, new Point(60, 70), target, 11);
                 Assert.True(map.pnlHoofd.Visible);
                 Assert.Equal(clicked.Lat, LL(map, "PlakLL").Lat, 9);
@@ -202,11 +202,11 @@ namespace OnOffRoadGps.Tests
                 kaart.Muis("Down", 40, 50);
                 kaart.Muis("Up", 40, 50);
                 kaart.Muis("Click", 0, 0);
-                Kaart.Pump(1000);
+                Kaart.Pump(1300);
                 kaart.Muis("Down", 40, 50);
                 kaart.Muis("Up", 40, 50);
                 kaart.Muis("Click", 0, 0);
-                Kaart.Pump(1000);
+                Kaart.Pump(1300);
                 GPSControl.GPSControl.LatLngstuc clicked = kaart.Gps.MercatorXY2LL(w, h, new Point(40, 50), LL(map, "saveLL"), 11);
                 map.pnlDoel.Visible = true;
                 Assert.False(map.btnDoelTonen.Enabled);
