@@ -183,6 +183,9 @@ namespace OnOffRoadGps.Tests
                 map.btnOvernemenLijst.PerformClick();
                 Assert.Equal("52.52", map.lblDoelLat.Text);
                 Assert.True(map.chbAanDoel.Checked);
+                map.ltbIndex.SelectedIndex = 1;
+                map.btnOvernemenLijst.PerformClick();
+                Assert.Equal(Color.FromArgb(0, 200, 0).ToArgb(), ((Bitmap)map.picMap.Image).GetPixel(map.picMap.Image.Width / 2, map.picMap.Image.Height / 2 - 8).ToArgb());
 
                 map.ltbIndex.SelectedIndex = 2;
                 Assert.Equal("Dit is geen geldige regel", Kaart.Answer(DialogResult.OK, map.btnKaartLaden.PerformClick));
@@ -300,6 +303,7 @@ namespace OnOffRoadGps.Tests
 
                 map.btnRouteWis.PerformClick();
                 Assert.Equal("(route)", map.lblRoute.Text);
+                Assert.Equal("", typeof(GeoMap).GetField("RouteBestand", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(map));
                 Assert.False(map.chbRouteTeken.Checked || map.chbRouteTeken.Enabled);
                 Assert.NotEqual(Color.Aqua.ToArgb(), kaart.Centre().ToArgb());
 
@@ -420,6 +424,25 @@ namespace OnOffRoadGps.Tests
                 Assert.Equal(Color.Red, map.btnTeSnel.BackColor);
                 kaart.Nmea(52.5, 5.7, 22.6, 0, "120001");
                 Assert.Equal(Color.Green, map.btnTeSnel.BackColor);
+
+                map.btnTeSnel.PerformClick();
+                map.ltbTeSnel.Items[0] = 5;
+                map.ltbTeSnel.SelectedIndex = 0;
+                map.btnMin2.PerformClick();
+                Assert.Equal("1", Microsoft.VisualBasic.CompilerServices.Conversions.ToString(map.ltbTeSnel.Items[0]));
+                map.ltbTeSnel.Items[8] = 295;
+                map.ltbTeSnel.SelectedIndex = 8;
+                map.btnPlus2.PerformClick();
+                Assert.Equal("299", Microsoft.VisualBasic.CompilerServices.Conversions.ToString(map.ltbTeSnel.Items[8]));
+            }
+            string[] ini = Kaart.Ini();
+            ini[27] = "42";
+            using (Kaart kaart = new Kaart(ini))
+            {
+                kaart.Map.btnTeSnel.PerformClick();
+                Assert.Equal(-1, kaart.Map.ltbTeSnel.SelectedIndex);
+                kaart.Map.btnPlus.PerformClick();
+                Assert.Equal("42", Microsoft.VisualBasic.CompilerServices.Conversions.ToString(kaart.Map.ltbTeSnel.Items[1]));
             }
         }
 
@@ -458,8 +481,8 @@ namespace OnOffRoadGps.Tests
                     new[] { map.btnAutoOpGPS.Text, map.btnRoute.Text, map.rbnSatelliet.Text, map.rdbLatLngF.Text, map.rdbRichtingF.Text, map.btnPauseResume.Text });
                 Assert.True(map.lblInfo.Visible);
                 map.chbEngels.Checked = false;
-                Assert.Equal(new[] { "Auto op GPSpositie", "Route bestand...", "Satelliet", "Fijn", "Pauze" },
-                    new[] { map.btnAutoOpGPS.Text, map.btnRoute.Text, map.rbnSatelliet.Text, map.rdbRichtingF.Text, map.btnPauseResume.Text });
+                Assert.Equal(new[] { "Auto op GPSpositie", "Route bestand...", "Satelliet", "Terrein", "Fijn", "Pauze" },
+                    new[] { map.btnAutoOpGPS.Text, map.btnRoute.Text, map.rbnSatelliet.Text, map.rbnTerrein.Text, map.rdbRichtingF.Text, map.btnPauseResume.Text });
             }
         }
 

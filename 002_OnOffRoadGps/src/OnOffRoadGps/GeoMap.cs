@@ -194,7 +194,7 @@ namespace OnOffRoadGps
             OnOffRoadGps.My.MyProject.Forms.GeoMap.rdbRichtingG.Text = OnOffRoadGps.My.MyProject.Forms.GeoMap.rdbLatLngG.Text;
             OnOffRoadGps.My.MyProject.Forms.GeoMap.rbnKaart.Text = Conversions.ToString(Interaction.IIf(OnOffRoadGps.My.MyProject.Forms.GeoMap.Engels, "Map", "Kaart"));
             OnOffRoadGps.My.MyProject.Forms.GeoMap.rbnSatelliet.Text = Conversions.ToString(Interaction.IIf(OnOffRoadGps.My.MyProject.Forms.GeoMap.Engels, "Satellite", "Satelliet"));
-            OnOffRoadGps.My.MyProject.Forms.GeoMap.rbnTerrein.Text = Conversions.ToString(Interaction.IIf(OnOffRoadGps.My.MyProject.Forms.GeoMap.Engels, "Terrain", "Terein"));
+            OnOffRoadGps.My.MyProject.Forms.GeoMap.rbnTerrein.Text = Conversions.ToString(Interaction.IIf(OnOffRoadGps.My.MyProject.Forms.GeoMap.Engels, "Terrain", "Terrein"));
         }
     }
 }

@@ -419,6 +419,7 @@ namespace OnOffRoadGps
         }
         private void btnMinPlus_Click(object sender, System.EventArgs e)
         {
+            if (ltbTeSnel.SelectedIndex == -1) { return; }
             int i = Conversions.ToInteger(ltbTeSnel.SelectedItem);
             string Name;
             Name = ((System.Windows.Forms.Button)sender).Name;
@@ -438,8 +439,8 @@ namespace OnOffRoadGps
             {
                 i += 10;
             }
-            if (i == 0) { i = 1; }
-            if (i == 300) { i = 299; }
+            if (i < 1) { i = 1; }
+            if (i > 299) { i = 299; }
             ltbTeSnel.Items[ltbTeSnel.SelectedIndex] = i;
         }
         private void btnZoom_Click(object sender, System.EventArgs e)
@@ -481,6 +482,7 @@ namespace OnOffRoadGps
         private void btnRouteWis_Click(object sender, System.EventArgs e)
         {
             lblRoute.Text = "(route)";
+            RouteBestand = "";
             RouteData.Clear();
         }
         private void btnKaartDoel_Click(object sender, System.EventArgs e)
@@ -539,6 +541,7 @@ namespace OnOffRoadGps
                 DoelLL = punt;
                 lblDoelLat.Text = Conversions.ToString(punt.Lat);
                 lblDoelLng.Text = Conversions.ToString(punt.Lng);
+                this.chbAanDoel.Checked = false;
                 this.chbAanDoel.Checked = true;
             }
             catch (System.Exception ex)
