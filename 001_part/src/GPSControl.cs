@@ -577,7 +577,7 @@ namespace GPSControl
         private string GetAppPath()
         {
             Assembly executingAssembly = Assembly.GetExecutingAssembly();
-            return Path.GetDirectoryName(executingAssembly.GetName().CodeBase);
+            return Path.GetDirectoryName(executingAssembly.Location);
         }
 
         private void cmbPoortBaudrate_SelectedIndex(object sender, EventArgs e)
@@ -666,7 +666,16 @@ namespace GPSControl
 
         private void mySerialPort_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
-            nmeaBuffer += mySerialPort.ReadLine().Replace("\n", "").Replace("\r", "");
+            try
+            {
+                nmeaBuffer += mySerialPort.ReadLine().Replace("\n", "").Replace("\r", "");
+            }
+            catch (Exception ex)
+            {
+                ProjectData.SetProjectError(ex);
+                ProjectData.ClearProjectError();
+                return;
+            }
             if (nmeaBuffer.Length > 1000)
             {
                 nmeaBuffer = nmeaBuffer.Substring(nmeaBuffer.Length - 1000);
@@ -699,6 +708,11 @@ namespace GPSControl
 
         private void mySerialPort_ErrorReceived(object sender, SerialErrorReceivedEventArgs e)
         {
+            if (InvokeRequired)
+            {
+                BeginInvoke(new SerialErrorReceivedEventHandler(mySerialPort_ErrorReceived), sender, e);
+                return;
+            }
             Interaction.MsgBox("ERROR: COM " + _PortName + " (" + Conversions.ToString(_BaudRate) + ")", MsgBoxStyle.OkOnly, null);
             _IsPortOpen = mySerialPort.IsOpen;
             chbGPSaan.Checked = _IsPortOpen;
@@ -1528,69 +1542,72 @@ namespace GPSControl
 
         private void satInitMb()
         {
-            try
+            lock (this)
             {
-                int[] ids = new int[12];
-                for (int viewIndex = 0; viewIndex <= SatView.Count() - 1; viewIndex++)
-                {
-                    ids[viewIndex] = SatView[viewIndex].Id;
-                }
-                Array.Sort(ids);
-                for (int index = 0; index <= 11; index++)
-                {
-                    Sats[index].Id = 0;
-                    Sats[index].Elevation = 0;
-                    Sats[index].Azimuth = 0;
-                    Sats[index].SignalStrength = 0;
-                    Sats[index].Used = false;
-                }
                 try
                 {
+                    int[] ids = new int[12];
+                    for (int viewIndex = 0; viewIndex <= SatView.Count() - 1; viewIndex++)
+                    {
+                        ids[viewIndex] = SatView[viewIndex].Id;
+                    }
+                    Array.Sort(ids);
                     for (int index = 0; index <= 11; index++)
                     {
-                        for (int viewIndex = 0; viewIndex <= 11; viewIndex++)
+                        Sats[index].Id = 0;
+                        Sats[index].Elevation = 0;
+                        Sats[index].Azimuth = 0;
+                        Sats[index].SignalStrength = 0;
+                        Sats[index].Used = false;
+                    }
+                    try
+                    {
+                        for (int index = 0; index <= 11; index++)
                         {
-                            if (SatView[viewIndex].Id == ids[index] && ids[index] > 0)
+                            for (int viewIndex = 0; viewIndex <= 11; viewIndex++)
                             {
-                                Sats[index].Id = SatView[viewIndex].Id;
-                                Sats[index].Elevation = SatView[viewIndex].Elevation;
-                                Sats[index].Azimuth = SatView[viewIndex].Azimuth;
-                                Sats[index].SignalStrength = SatView[viewIndex].SignalStrength;
-                                break;
+                                if (SatView[viewIndex].Id == ids[index] && ids[index] > 0)
+                                {
+                                    Sats[index].Id = SatView[viewIndex].Id;
+                                    Sats[index].Elevation = SatView[viewIndex].Elevation;
+                                    Sats[index].Azimuth = SatView[viewIndex].Azimuth;
+                                    Sats[index].SignalStrength = SatView[viewIndex].SignalStrength;
+                                    break;
+                                }
+                            }
+                        }
+                        satsInit = true;
+                    }
+                    catch (Exception ex)
+                    {
+                        ProjectData.SetProjectError(ex);
+                        ProjectData.ClearProjectError();
+                    }
+                    try
+                    {
+                        for (int index = 0; index <= 11; index++)
+                        {
+                            for (int solutionIndex = 0; solutionIndex <= 11; solutionIndex++)
+                            {
+                                if (SatSol[solutionIndex].Id == ids[index])
+                                {
+                                    Sats[index].Used = true;
+                                    break;
+                                }
                             }
                         }
                     }
-                    satsInit = true;
-                }
-                catch (Exception ex)
-                {
-                    ProjectData.SetProjectError(ex);
-                    ProjectData.ClearProjectError();
-                }
-                try
-                {
-                    for (int index = 0; index <= 11; index++)
+                    catch (Exception ex3)
                     {
-                        for (int solutionIndex = 0; solutionIndex <= 11; solutionIndex++)
-                        {
-                            if (SatSol[solutionIndex].Id == ids[index])
-                            {
-                                Sats[index].Used = true;
-                                break;
-                            }
-                        }
+                        ProjectData.SetProjectError(ex3);
+                        ProjectData.ClearProjectError();
                     }
                 }
-                catch (Exception ex3)
+                catch (Exception ex5)
                 {
-                    ProjectData.SetProjectError(ex3);
+                    ProjectData.SetProjectError(ex5);
                     ProjectData.ClearProjectError();
                 }
-            }
-            catch (Exception ex5)
-            {
-                ProjectData.SetProjectError(ex5);
-                ProjectData.ClearProjectError();
             }
         }
 
@@ -1600,7 +1617,9 @@ namespace GPSControl
             {
                 return;
             }
+            Image oudBeeld = picSats.Image;
             picSats.Image = global::GPSControl.My.Resources.Resources.SatsBG;
+            oudBeeld?.Dispose();
             Graphics graphics = Graphics.FromImage(picSats.Image);
             int centerX = 53;
             int centerY = 53;
@@ -1614,77 +1633,81 @@ namespace GPSControl
             stringFormat.Alignment = StringAlignment.Far;
             checked
             {
-                try
+                lock (this)
                 {
-                    for (int index = 0; index <= 11; index++)
+                    try
                     {
-                        if (Sats[index].Id != 0)
+                        for (int index = 0; index <= 11; index++)
                         {
-                            double distance = Convert.ToSingle(Math.Cos(Sats[index].Elevation * 3.1415926535897931 / 180.0)) * skyRadius;
-                            int x = (int)Math.Round(Conversion.Fix((double)centerX + distance * Math.Sin(Sats[index].Azimuth * 3.1415926535897931 / 180.0)));
-                            int y = (int)Math.Round(Conversion.Fix((double)centerY - distance * Math.Cos(Sats[index].Azimuth * 3.1415926535897931 / 180.0)));
-                            if (Sats[index].Used)
+                            if (Sats[index].Id != 0)
                             {
-                                int signalStrength = Sats[index].SignalStrength;
-                                if (signalStrength < 5)
+                                solidBrush2.Dispose();
+                                double distance = Convert.ToSingle(Math.Cos(Sats[index].Elevation * 3.1415926535897931 / 180.0)) * skyRadius;
+                                int x = (int)Math.Round(Conversion.Fix((double)centerX + distance * Math.Sin(Sats[index].Azimuth * 3.1415926535897931 / 180.0)));
+                                int y = (int)Math.Round(Conversion.Fix((double)centerY - distance * Math.Cos(Sats[index].Azimuth * 3.1415926535897931 / 180.0)));
+                                if (Sats[index].Used)
                                 {
-                                    solidBrush2 = new SolidBrush(Color.FromArgb(128, 160, 0));
-                                }
-                                else if (signalStrength < 10)
-                                {
-                                    solidBrush2 = new SolidBrush(Color.FromArgb(112, 176, 0));
-                                }
-                                else if (signalStrength < 15)
-                                {
-                                    solidBrush2 = new SolidBrush(Color.FromArgb(96, 192, 0));
-                                }
-                                else if (signalStrength < 20)
-                                {
-                                    solidBrush2 = new SolidBrush(Color.FromArgb(80, 208, 0));
-                                }
-                                else if (signalStrength < 25)
-                                {
-                                    solidBrush2 = new SolidBrush(Color.FromArgb(64, 224, 0));
-                                }
-                                else if (signalStrength < 30)
-                                {
-                                    solidBrush2 = new SolidBrush(Color.FromArgb(48, 240, 0));
-                                }
-                                else if (signalStrength < 35)
-                                {
-                                    solidBrush2 = new SolidBrush(Color.FromArgb(32, 255, 0));
+                                    int signalStrength = Sats[index].SignalStrength;
+                                    if (signalStrength < 5)
+                                    {
+                                        solidBrush2 = new SolidBrush(Color.FromArgb(128, 160, 0));
+                                    }
+                                    else if (signalStrength < 10)
+                                    {
+                                        solidBrush2 = new SolidBrush(Color.FromArgb(112, 176, 0));
+                                    }
+                                    else if (signalStrength < 15)
+                                    {
+                                        solidBrush2 = new SolidBrush(Color.FromArgb(96, 192, 0));
+                                    }
+                                    else if (signalStrength < 20)
+                                    {
+                                        solidBrush2 = new SolidBrush(Color.FromArgb(80, 208, 0));
+                                    }
+                                    else if (signalStrength < 25)
+                                    {
+                                        solidBrush2 = new SolidBrush(Color.FromArgb(64, 224, 0));
+                                    }
+                                    else if (signalStrength < 30)
+                                    {
+                                        solidBrush2 = new SolidBrush(Color.FromArgb(48, 240, 0));
+                                    }
+                                    else if (signalStrength < 35)
+                                    {
+                                        solidBrush2 = new SolidBrush(Color.FromArgb(32, 255, 0));
+                                    }
+                                    else
+                                    {
+                                        solidBrush2 = new SolidBrush(Color.FromArgb(0, 255, 0));
+                                    }
                                 }
                                 else
                                 {
-                                    solidBrush2 = new SolidBrush(Color.FromArgb(0, 255, 0));
+                                    solidBrush2 = new SolidBrush(Color.Red);
                                 }
+                                graphics.FillEllipse(solidBrush2, x, y, 6, 6);
+                                graphics.DrawString(Conversions.ToString(Sats[index].Id), font, solidBrush, (float)(x + 4), (float)(y + 4));
+                                graphics.DrawString(Conversions.ToString(Sats[index].Id), font, solidBrush, new RectangleF(112f, (float)listY, 30f, 9f), stringFormat);
+                                int barLength = Sats[index].SignalStrength;
+                                if (barLength > 60)
+                                {
+                                    barLength = 60;
+                                }
+                                graphics.FillRectangle(solidBrush2, 145, listY + 1, barLength + 1, 6);
+                                listY += 9;
                             }
-                            else
-                            {
-                                solidBrush2 = new SolidBrush(Color.Red);
-                            }
-                            graphics.FillEllipse(solidBrush2, x, y, 6, 6);
-                            graphics.DrawString(Conversions.ToString(Sats[index].Id), font, solidBrush, (float)(x + 4), (float)(y + 4));
-                            graphics.DrawString(Conversions.ToString(Sats[index].Id), font, solidBrush, new RectangleF(112f, (float)listY, 30f, 9f), stringFormat);
-                            int barLength = Sats[index].SignalStrength;
-                            if (barLength > 60)
-                            {
-                                barLength = 60;
-                            }
-                            graphics.FillRectangle(solidBrush2, 145, listY + 1, barLength + 1, 6);
-                            listY += 9;
                         }
                     }
-                }
-                catch (Exception ex)
-                {
-                    ProjectData.SetProjectError(ex);
-                    ProjectData.ClearProjectError();
+                    catch (Exception ex)
+                    {
+                        ProjectData.SetProjectError(ex);
+                        ProjectData.ClearProjectError();
+                    }
                 }
                 stringFormat.Dispose();
                 solidBrush.Dispose();
                 font.Dispose();
-                solidBrush.Dispose();
+                solidBrush2.Dispose();
                 graphics.Dispose();
             }
         }
@@ -1785,6 +1808,7 @@ namespace GPSControl
                                 break;
                             }
                         }
+                        _SatellitesInSolution = index;
                         _SatellitesInSolutionToRead = position.SatellitesInSolutionValid;
                     }
                 }
@@ -1934,7 +1958,7 @@ namespace GPSControl
             }
         }
 
-        private string[] gsvSentences = new string[3];
+        private string[] gsvSentences = new string[4];
 
         private void ParseGPGSV(string[] Words, string strNmea)
         {
@@ -1965,7 +1989,7 @@ namespace GPSControl
                 int satellitesInView = (int)Math.Round(Conversion.Val(Words[3]));
                 int satIndex = 0;
                 SatView = new Satellietstuc[12];
-                for (int sentence = 0; sentence <= messageCount - 1; sentence++)
+                for (int sentence = 0; sentence <= Math.Min(messageCount, 3) - 1; sentence++)
                 {
                     string[] fields = gsvSentences[sentence].Split(',');
                     int field = 4;
@@ -1984,7 +2008,7 @@ namespace GPSControl
                     }
                     while (field <= 16);
                 }
-                gsvSentences = new string[3];
+                gsvSentences = new string[4];
                 _SatelliteInView = satellitesInView;
                 _SatelliteInViewToRead = true;
                 satInitMb();

@@ -149,7 +149,7 @@ uint32_t GPSGetDeviceState(GPS_DEVICE *pGPSDevice)
     pGPSDevice->dwVersion = 1;
     pGPSDevice->dwSize = sizeof *pGPSDevice;
     pGPSDevice->dwServiceState = 1; /* SERVICE_STATE_ON */
-    pGPSDevice->dwDeviceState = opened ? 1 : 2;
+    pGPSDevice->dwDeviceState = opened ? 1 : 0; /* SERVICE_STATE_ON or SERVICE_STATE_OFF */
     for (int i = 0; name[i]; i++) pGPSDevice->szGPSFriendlyName[i] = name[i];
     return 0;
 }

@@ -144,7 +144,7 @@ namespace OnOffRoadGps.Tests
                 int edge = (int)Math.Round(image.Width - (image.Width / 2.0 + pointer.X));
                 Assert.NotEqual(Color.FromArgb(30, 120, 30).ToArgb(), image.GetPixel(edge, image.Height / 2).ToArgb());
                 map.chbRaster.Checked = false;
-                Assert.Equal(Color.FromArgb(30, 120, 30).ToArgb(), ((Bitmap)map.picMap.Image).GetPixel(edge, image.Height / 2).ToArgb());
+                Assert.Equal(Color.FromArgb(30, 120, 30).ToArgb(), ((Bitmap)map.picMap.Image).GetPixel(edge, map.picMap.Image.Height / 2).ToArgb());
             }
         }
 
@@ -228,7 +228,7 @@ namespace OnOffRoadGps.Tests
                 Assert.Equal(string.Format("{0:N2}", km), map.lblAfstand.Text);
                 double hours = km / 19.0;
                 Assert.Equal(Math.Truncate(hours) + ":" + (60.0 * (Math.Truncate((hours - Math.Truncate(hours)) * 100.0) / 100.0)).ToString("00"), map.lblDateTime.Text);
-                Point gps = kaart.Gps.MercatorLL2XY(image.Width, image.Height, 52.5, 5.7, clicked, 11);
+                Point gps = kaart.Gps.MercatorLL2XY(map.picMap.Image.Width, map.picMap.Image.Height, 52.5, 5.7, clicked, 11);
                 double heading = kaart.Gps.MercatorHeading(52.5, 5.7, clicked.Lat, clicked.Lng) * Math.PI / 180;
                 Point shaft = new Point(gps.X - (int)Math.Round(Math.Sin(heading) * 40), gps.Y + (int)Math.Round(Math.Cos(heading) * 40));
                 Assert.Equal(Color.Green.ToArgb(), ((Bitmap)map.picMap.Image).GetPixel(shaft.X, shaft.Y).ToArgb());
@@ -270,7 +270,8 @@ namespace OnOffRoadGps.Tests
         {
             string trk = Rte.Replace("rtept", "trkpt").Replace("<rte>", "<trk><trkseg>").Replace("</rte>", "</trkseg></trk>");
             string kml = "<kml><Placemark><GeometryCollection><LineString><coordinates>5.69,52.49,0 5.7,52.5,0 5.71,52.51,0</coordinates></LineString></GeometryCollection></Placemark></kml>";
-            using (Kaart kaart = new Kaart(Kaart.Ini(), "rte.gpx", Rte, "trk.gpx", trk, "line.kml", kml, "none.gpx", "<gpx><wpt lat=\"1\" lon=\"2\"/></gpx>"))
+            using (Kaart kaart = new Kaart(Kaart.Ini(), "rte.gpx", Rte, "trk.gpx", trk, "line.kml", kml, "none.gpx", "<gpx><wpt lat=\"1\" lon=\"2\"/></gpx>",
+                "flat.kml", kml.Replace(",0 ", "\r\n\t ").Replace(",0<", "\n<")))
             {
                 GeoMap map = kaart.Map;
                 map.pnlRoute.Visible = true;
@@ -300,6 +301,12 @@ namespace OnOffRoadGps.Tests
                 map.ltbRouteFiles.SelectedItem = "none.gpx";
                 Assert.Equal("Error: Bevat geen route.", Kaart.Answer(DialogResult.OK, map.btnRouteOK.PerformClick));
                 Assert.Equal("line.kml", map.lblRoute.Text);
+                map.btnRoute.PerformClick();
+                map.ltbRouteFiles.SelectedItem = "flat.kml";
+                Assert.Null(Kaart.Answer(DialogResult.OK, map.btnRouteOK.PerformClick));
+                var flat = (System.Collections.Generic.List<GPSControl.GPSControl.LatLngstuc>)typeof(GeoMap).GetField("RouteData", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(map);
+                Assert.Equal(new[] { 52.49, 52.5, 52.51 }, flat.Select(p => p.Lat));
+                Assert.Equal(new[] { 5.69, 5.7, 5.71 }, flat.Select(p => p.Lng));
 
                 map.btnRouteWis.PerformClick();
                 Assert.Equal("(route)", map.lblRoute.Text);
@@ -372,6 +379,11 @@ namespace OnOffRoadGps.Tests
                 map.pnlLog.Visible = true;
                 map.btnStart.PerformClick();
                 Assert.Equal("", map.lblRegels.Text);
+                map.chbShow.Checked = true;
+                map.picMap.Image = null;
+                map.MaakMap(LL(map, "saveLL"));
+                Assert.NotNull(map.picMap.Image);
+                map.chbShow.Checked = false;
                 kaart.Nmea(52.5003, 5.7, 1.0, 10, "120001");
                 Assert.Equal("1", map.lblRegels.Text);
                 kaart.Nmea(52.5006, 5.7, 1.0, 10, "120002");

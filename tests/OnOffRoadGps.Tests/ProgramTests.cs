@@ -30,6 +30,9 @@ namespace OnOffRoadGps.Tests
                 Bitmap image = (Bitmap)kaart.Map.picMap.Image;
                 int left = image.Width / 2 - kaart.Gps.MercatorLL2XY(256, 256, 52.5, 5.7, kaart.Gps.MercatorTileLLM(new Point(1056, 671), 11), 11).X - 1;
                 Assert.Equal(Color.FromArgb(30, 200, 30).ToArgb(), image.GetPixel(left, image.Height / 2).ToArgb());
+                Assert.Equal(Kaart.Folder, kaart.Map.GetAppPath() + Path.DirectorySeparatorChar);
+                kaart.Map.chbRaster.Checked = true;
+                Assert.Throws<ArgumentException>(() => image.Width);
             }
         }
 
@@ -95,6 +98,11 @@ namespace OnOffRoadGps.Tests
                 Assert.Equal(5, gps.SatellitesInSolution);
                 Assert.Equal(5, gps.SatelliteInView);
                 Assert.Equal(new Point(1089, 710), gps.TileXY);
+                Private(gps, "DisplaySatellites");
+                Image satellites = gps.picSats.Image;
+                Private(gps, "DisplaySatellites");
+                Assert.Throws<ArgumentException>(() => satellites.Width);
+                Private(gps, "mySerialPort_DataReceived", null, null);
 
                 Feed(gps, "$GPRMC,000102,V,,,,,,,010203,,*32$");
                 Assert.False(gps.LatitudeToRead);
@@ -138,6 +146,15 @@ namespace OnOffRoadGps.Tests
                 Assert.StartsWith("gps: GPX track replay 1, state:1", kaart.Gps.txtNmea.Text);
                 Kaart.Pump(1000);
                 Assert.Equal("52.51", kaart.Gps.txbLat.Text);
+                GPSControl.MobileGPS.GpsPos position = new GPSControl.MobileGPS.GpsPos();
+                Action<string, object> zet = (name, value) => typeof(GPSControl.MobileGPS.GpsPos).GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).SetValue(position, value);
+                zet("dwValidFields", 0x3000);
+                zet("dwSatelliteCount", 2);
+                zet("rgdwSatellitesUsedPRNs", new[] { 4, 9 });
+                zet("dwSatellitesInView", 3);
+                zet("rgdwSatellitesInViewPRNs", new[] { 4, 5, 9 });
+                Private(kaart.Gps, "GidPoort_OnLocChanged", null, new GPSControl.MobileGPS.LocChangedEventArgs(position));
+                Assert.Equal(2, kaart.Gps.SatellitesInSolution);
                 Kaart.Klik(kaart.Map.picMap);
                 Assert.False(kaart.Gps.Visible);
                 Kaart.Pump(1200);

@@ -115,15 +115,16 @@ namespace GPSControl.MobileGPS
         }
     }
 
+    // SERVICE_STATE_* of service.h
     public enum ServiceState
     {
-        Unknown = 0,
+        Off = 0,
         On = 1,
-        Off = 2,
-        StartingUp = 3,
-        ShuttingDown = 4,
-        Unloading = 5,
-        Uninitialized = 6
+        StartingUp = 2,
+        ShuttingDown = 3,
+        Unloading = 4,
+        Uninitialized = 5,
+        Unknown = -1
     }
 
     public enum FixType

@@ -272,7 +272,7 @@ namespace OnOffRoadGps {
                         if (num3 == -1) {
                             throw new Exception(msg);
                         }
-                        string[] array = text.Substring(num2, num3 - num2).Replace(" ", ",").Split(',');
+                        string[] array = System.Text.RegularExpressions.Regex.Split(text.Substring(num2, num3 - num2).Trim(), "\\s+");
                         int num4 = array.Length - 1;
                         if (Operators.CompareString(array[num4], "", TextCompare: false) == 0) {
                             num4--;
@@ -280,10 +280,10 @@ namespace OnOffRoadGps {
                         RouteData.Clear();
                         int num5 = 0;
                         int num6 = num4;
-                        for (int i = num5; i <= num6; i += 3) {
+                        for (int i = num5; i <= num6; i++) {
                             GPSControl.GPSControl.LatLngstuc item;
-                            item.Lat = Conversion.Val(array[i + 1]);
-                            item.Lng = Conversion.Val(array[i]);
+                            item.Lat = Conversion.Val(array[i].Split(',')[1]);
+                            item.Lng = Conversion.Val(array[i].Split(',')[0]);
                             RouteData.Add(item);
                         }
                     }

@@ -649,7 +649,7 @@ namespace OnOffRoadGps
         public string GetAppPath()
         {
             var assem = System.Reflection.Assembly.GetExecutingAssembly();
-            return System.IO.Path.GetDirectoryName(assem.GetName().CodeBase);
+            return System.IO.Path.GetDirectoryName(assem.Location);
         }
     }
 }

@@ -140,6 +140,7 @@ namespace OnOffRoadGps
                             }
 
                             g3.Dispose();
+                            bmp.Dispose();
                         }
 
                         var num16 = (int)Math.Round(unchecked(picMap.Width * adjust));
@@ -263,6 +264,7 @@ namespace OnOffRoadGps
                                 }
                             }
 
+                            OldMap?.Dispose();
                             OldMap = (Bitmap)Achtergrond.Clone();
                             WijzerMap = pointerMap;
                             OldMapTile = newMapTile;
@@ -273,7 +275,7 @@ namespace OnOffRoadGps
                         }
 
                         x = checked((trkPijl.Value - 10) * 10);
-                        if (chbRouteTeken.Checked && RouteData != null && RouteData.Count > 0)
+                        if (chbRouteTeken.Checked && RouteData != null && RouteData.Count > 1)
                         {
                             var array = new Point[checked(RouteData.Count - 1 + 1)];
                             int num41 = checked(RouteData.Count - 1);
@@ -337,13 +339,13 @@ namespace OnOffRoadGps
                                         }
                                     }
                                 }
-
-                                Pen2.Dispose();
-                                pen3.Dispose();
                             }
+
+                            Pen2.Dispose();
+                            pen3.Dispose();
                         }
 
-                        if (chbShow.Checked)
+                        if (chbShow.Checked && TrackData.Count > 0)
                         {
                             var array3 = new Point[checked(TrackData.Count + 1)];
                             int num47 = checked(TrackData.Count - 1);
@@ -397,10 +399,10 @@ namespace OnOffRoadGps
                                         }
                                     }
                                 }
-
-                                Pen2.Dispose();
-                                pen3.Dispose();
                             }
+
+                            Pen2.Dispose();
+                            pen3.Dispose();
                         }
 
                         if (chbAanDoel.Checked)
@@ -418,6 +420,7 @@ namespace OnOffRoadGps
                             var bitmap2 = new Bitmap(Resources.waypoint3.Width, Resources.waypoint3.Height);
                             newMapTile = ctrGps.MercatorLL2XY(num16, num, begin.Lat, begin.Lng, LL, num3);
                             g.DrawImage(Resources.waypoint3, new Rectangle(newMapTile.X, newMapTile.Y, bitmap2.Width, bitmap2.Height), 0f, 0f, bitmap2.Width, bitmap2.Height, GraphicsUnit.Pixel, myImageAttributes);
+                            bitmap2.Dispose();
                         }
 
                         if (ctrGps.IsPortOpen)
@@ -480,6 +483,7 @@ namespace OnOffRoadGps
                             pen3.Dispose();
                         }
 
+                        Image oudeKaart = picMap.Image;
                         if (adjust2 > 1.0)
                         {
                             var image = new Bitmap(picMap.Width, picMap.Height);
@@ -494,10 +498,13 @@ namespace OnOffRoadGps
                             picMap.Image = (Image)Achtergrond.Clone();
                         }
 
+                        oudeKaart?.Dispose();
                         Achtergrond.Dispose();
                         if (chbRotate.Checked)
                         {
+                            oudeKaart = picMap.Image;
                             picMap.Image = ImageRotation.Rotate1(picMap.Image, (double)checked(0 - ctrGps.Heading));
+                            oudeKaart.Dispose();
                             graphics = Graphics.FromImage(picMap.Image);
                             var pen3 = new Pen(Color.ForestGreen, 1f);
                             Brush.Color = Color.Gray;
@@ -527,12 +534,12 @@ namespace OnOffRoadGps
                         Pen.Color = Color.Black;
                         Pen.Width = 2f;
                         topLeft = ctrGps.MercatorXY2LL(256, 256, new Point(0, 0), LL, Conversions.ToInteger(btnZoom.Text));
-                        topMid = ctrGps.MercatorXY2LL(256, 256, new Point(128, 0), LL, Conversions.ToInteger(btnZoom.Text));
+                        topMid = ctrGps.MercatorXY2LL(256, 256, new Point((int)Math.Round(128.0 * adjust), 0), LL, Conversions.ToInteger(btnZoom.Text));
                         Str = Strings.Format(ctrGps.MercatorgetDistance(topLeft.Lat, topLeft.Lng, topMid.Lat, topMid.Lng, Maat), "0.0## ") + NMK.Substring(0, 2);
                         var sizeF = default(SizeF);
                         sizeF = g2.MeasureString(Str, font2);
-                        num13 = (int)Math.Round(unchecked(pnlInfo.Width * adjust + 4.0));
-                        num14 = (int)Math.Round(unchecked(picMap.Height * adjust - 3.0));
+                        num13 = (int)Math.Round(unchecked(pnlInfo.Width + 4.0));
+                        num14 = (int)Math.Round(unchecked(picMap.Height - 3.0));
                         if (chbRotate.Checked)
                         {
                             num13 = (int)Math.Round(unchecked((num16 - picMap.Width * adjust) / 2.0 + num13));
