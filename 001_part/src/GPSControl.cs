@@ -577,7 +577,7 @@ namespace GPSControl
         private string GetAppPath()
         {
             Assembly executingAssembly = Assembly.GetExecutingAssembly();
-            return Path.GetDirectoryName(executingAssembly.Location);
+            return Path.GetDirectoryName(executingAssembly.GetName().CodeBase);
         }
 
         private void cmbPoortBaudrate_SelectedIndex(object sender, EventArgs e)
