@@ -542,7 +542,7 @@ namespace GPSControl
             tmrUpdate.Enabled = true;
         }
 
-        private void tmrUpdate_Tick_1(object sender, EventArgs e)
+        private void tmrUpdate_Tick(object sender, EventArgs e)
         {
             if (Operators.CompareString(_PortName, "GID", false) == 0)
             {
@@ -580,14 +580,14 @@ namespace GPSControl
             return Path.GetDirectoryName(executingAssembly.GetName().CodeBase);
         }
 
-        private void cmbPoortBaudrate_SelectedIndex(object sender, EventArgs e)
+        private void cmbPoortBaudrate_SelectedIndexChanged(object sender, EventArgs e)
         {
             StopGPS();
             PortName = cmbPoort.Text;
             BaudRate = checked((int)Math.Round(Conversion.Val(cmbBaudrate.Text)));
         }
 
-        private void chbGPSaan_CheckStateChanged(object sender, EventArgs e)
+        private void chbGPSaan_CheckedChanged(object sender, EventArgs e)
         {
             if (chbGPSaan.Checked)
             {
@@ -945,7 +945,7 @@ namespace GPSControl
 			[DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(chbGPSaan_CheckStateChanged);
+				EventHandler value2 = new EventHandler(chbGPSaan_CheckedChanged);
 				if (_chbGPSaan != null)
 				{
 					_chbGPSaan.CheckedChanged -= value2;
@@ -969,7 +969,7 @@ namespace GPSControl
 			[DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(cmbPoortBaudrate_SelectedIndex);
+				EventHandler value2 = new EventHandler(cmbPoortBaudrate_SelectedIndexChanged);
 				if (_cmbPoort != null)
 				{
 					_cmbPoort.SelectedIndexChanged -= value2;
@@ -993,7 +993,7 @@ namespace GPSControl
 			[DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(cmbPoortBaudrate_SelectedIndex);
+				EventHandler value2 = new EventHandler(cmbPoortBaudrate_SelectedIndexChanged);
 				if (_cmbBaudrate != null)
 				{
 					_cmbBaudrate.SelectedIndexChanged -= value2;
@@ -1047,7 +1047,7 @@ namespace GPSControl
 			[DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(tmrUpdate_Tick_1);
+				EventHandler value2 = new EventHandler(tmrUpdate_Tick);
 				if (_tmrUpdate != null)
 				{
 					_tmrUpdate.Tick -= value2;
@@ -1361,14 +1361,14 @@ namespace GPSControl
             return result;
         }
 
-        public double MercatorLng2X(double x)
+        public double MercatorLng2X(double longitude)
         {
-            return Math.Round(offset + radius * x * PIdiv180);
+            return Math.Round(offset + radius * longitude * PIdiv180);
         }
 
-        public double MercatorLat2Y(double y)
+        public double MercatorLat2Y(double latitude)
         {
-            return Math.Round(offset - radius * Math.Log((1.0 + Math.Sin(y * PIdiv180)) / (1.0 - Math.Sin(y * PIdiv180))) / 2.0);
+            return Math.Round(offset - radius * Math.Log((1.0 + Math.Sin(latitude * PIdiv180)) / (1.0 - Math.Sin(latitude * PIdiv180))) / 2.0);
         }
 
         public double MercatorX2Lng(double x)
@@ -1390,10 +1390,10 @@ namespace GPSControl
             return checked((int)((long)Math.Round(Math.Sqrt(Math.Pow(x1 - x2, 2.0) + Math.Pow(y1 - y2, 2.0))) >> 21 - zoom));
         }
 
-        public double MercatorgetDistance(double lat1, double lng1, double lat2, double lng2, string g)
+        public double MercatorgetDistance(double lat1, double lng1, double lat2, double lng2, string unitLetter)
         {
             double earthRadius = 0.0;
-            string unit = g.ToLower();
+            string unit = unitLetter.ToLower();
             if (Operators.CompareString(unit, "k", false) == 0)
             {
                 earthRadius = 6378.8;
@@ -1413,7 +1413,7 @@ namespace GPSControl
             return earthRadius * angle;
         }
 
-        public double MercatorgetPixelDistance(LatLngstuc LLM, int Zoom, string g)
+        public double MercatorgetPixelDistance(LatLngstuc LLM, int Zoom, string unitLetter)
         {
             int height;
             int breed = height = 256;
@@ -1425,7 +1425,7 @@ namespace GPSControl
             point2.Y = 127;
             LatLngstuc latLng = MercatorXY2LL(breed, height, point, LLM, Zoom);
             LatLngstuc latLng2 = MercatorXY2LL(breed, height, point2, LLM, Zoom);
-            return Conversions.ToDouble(Strings.Format(MercatorgetDistance(latLng.Lat, latLng.Lng, latLng2.Lat, latLng2.Lng, g), "0.0##"));
+            return Conversions.ToDouble(Strings.Format(MercatorgetDistance(latLng.Lat, latLng.Lng, latLng2.Lat, latLng2.Lng, unitLetter), "0.0##"));
         }
 
         public double MercatorHeading(double lat1, double lng1, double lat2, double lng2)

@@ -285,7 +285,7 @@ namespace OnOffRoadGps
             tmrMapLatLng.Enabled = true;
             tmrUpdate.Enabled = true;
         }
-        private void picMap_SingleClick(object sender, System.EventArgs e)
+        private void picMap_DoubleClick(object sender, System.EventArgs e)
         {
             Dubbelklik = true;
         }
@@ -606,7 +606,7 @@ namespace OnOffRoadGps
             MaakMap(saveLL);
         }
 
-        private void btnSort_CheckedChanged(object sender, System.EventArgs e)
+        private void btnSort_Click(object sender, System.EventArgs e)
         {
             var s1 = new string[ltbIndex.Items.Count - 1 + 1];
             var loopTo = ltbIndex.Items.Count - 1;
@@ -628,7 +628,7 @@ namespace OnOffRoadGps
             {
                 Engels = false;
             }
-            taal.n();
+            taal.Vertaal();
             lblInfo.Visible = true;
             SluitPnl();
         }

@@ -7,7 +7,7 @@ namespace OnOffRoadGps
 {
     public partial class GeoMap : System.Windows.Forms.Form
     {
-        private Color defaultcolor = Color.Black;
+        private Color LastFixColor = Color.Black;
 
         internal virtual System.Windows.Forms.Button btnLogL
         {
@@ -275,7 +275,7 @@ namespace OnOffRoadGps
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler EventHandler = this.tmrUpdate_Tick_1;
+                EventHandler EventHandler = this.tmrUpdate_Tick;
                 if (_tmrUpdate != null)
                 {
                     _tmrUpdate.Tick -= EventHandler;
@@ -332,7 +332,7 @@ namespace OnOffRoadGps
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler EventHandler = this.rbnKmNiNm_CheckedChanged;
+                EventHandler EventHandler = this.rbnKmMiNm_CheckedChanged;
                 if (_rbnNm != null)
                 {
                     _rbnNm.CheckedChanged -= EventHandler;
@@ -356,7 +356,7 @@ namespace OnOffRoadGps
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler EventHandler = this.rbnKmNiNm_CheckedChanged;
+                EventHandler EventHandler = this.rbnKmMiNm_CheckedChanged;
                 if (_rbnMi != null)
                 {
                     _rbnMi.CheckedChanged -= EventHandler;
@@ -380,7 +380,7 @@ namespace OnOffRoadGps
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler EventHandler = this.rbnKmNiNm_CheckedChanged;
+                EventHandler EventHandler = this.rbnKmMiNm_CheckedChanged;
                 if (_rbnKm != null)
                 {
                     _rbnKm.CheckedChanged -= EventHandler;
@@ -404,7 +404,7 @@ namespace OnOffRoadGps
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler EventHandler = this.chbRotate_CheckStateChanged;
+                EventHandler EventHandler = this.chbRotate_CheckedChanged;
                 if (_chbRotate != null)
                 {
                     _chbRotate.CheckedChanged -= EventHandler;
@@ -452,7 +452,7 @@ namespace OnOffRoadGps
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler EventHandler = this.chbDPI_CheckStateChanged;
+                EventHandler EventHandler = this.chbDPI_CheckedChanged;
                 if (_chbDPI != null)
                 {
                     _chbDPI.CheckedChanged -= EventHandler;
@@ -554,7 +554,7 @@ namespace OnOffRoadGps
 
         internal virtual System.Windows.Forms.Label Label30 { get; set; }
 
-        private void tmrUpdate_Tick_1(object sender, EventArgs e)
+        private void tmrUpdate_Tick(object sender, EventArgs e)
         {
             if (ctrGps.IsPortOpen)
             {
@@ -603,10 +603,10 @@ namespace OnOffRoadGps
                 {
                     lblFix.Text = Conversions.ToString(Interaction.Choose(Conversions.ToDouble(ctrGps.FixType) + 1d, "Fix", "Fix 2D", "Fix 3D"));
                     lblFix.BackColor = (Color)Interaction.IIf(Conversions.ToBoolean(ctrGps.FixType), Color.Green, Color.Red);
-                    if (lblFix.BackColor != defaultcolor)
+                    if (lblFix.BackColor != LastFixColor)
                     {
                         MaakMap(saveLL);
-                        defaultcolor = lblFix.BackColor;
+                        LastFixColor = lblFix.BackColor;
                     }
                 }
 
@@ -634,14 +634,14 @@ namespace OnOffRoadGps
             }
         }
 
-        private void Foutmelding(string f, int t)
+        private void Foutmelding(string melding, int seconden)
         {
-            lblFout.Text = f;
+            lblFout.Text = melding;
             lblFout.Visible = true;
             lblFout.BringToFront();
-            if (t != 0)
+            if (seconden != 0)
             {
-                tmrMapLatLng.Interval = checked(t * 1000);
+                tmrMapLatLng.Interval = checked(seconden * 1000);
                 tmrMapLatLng.Enabled = true;
             }
         }

@@ -536,7 +536,7 @@ namespace OnOffRoadGps
                 MouseEventHandler value3 = picMap_MouseMove;
                 MouseEventHandler value4 = picMap_MouseDown;
                 EventHandler value5 = picMap_Click;
-                EventHandler value6 = picMap_SingleClick;
+                EventHandler value6 = picMap_DoubleClick;
                 if (_picMap != null)
                 {
                     _picMap.MouseUp -= value2;

@@ -657,7 +657,7 @@ namespace OnOffRoadGps
 			[global::System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler eventHandler = btnSort_CheckedChanged;
+				EventHandler eventHandler = btnSort_Click;
 				if (_btnSort != null)
 				{
 					_btnSort.Click -= eventHandler;

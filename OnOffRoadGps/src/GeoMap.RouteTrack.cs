@@ -376,7 +376,7 @@ namespace OnOffRoadGps {
             MaakMap(saveLL);
         }
 
-        private void rbnKmNiNm_CheckedChanged(object sender, EventArgs e) {
+        private void rbnKmMiNm_CheckedChanged(object sender, EventArgs e) {
             if (rbnKm.Checked) {
                 ctrGps.NMKSpeed = ctrGps.KPHPerKnot;
                 NMK = "km/h";
@@ -438,11 +438,11 @@ namespace OnOffRoadGps {
             }
         }
 
-        private void chbDPI_CheckStateChanged(object sender, EventArgs e) {
+        private void chbDPI_CheckedChanged(object sender, EventArgs e) {
             MaakMap(saveLL);
         }
 
-        private void chbRotate_CheckStateChanged(object sender, EventArgs e) {
+        private void chbRotate_CheckedChanged(object sender, EventArgs e) {
             if (chbRotate.Checked) {
                 chbGPSvolgen.Checked = true;
             }

@@ -7,7 +7,7 @@ namespace OnOffRoadGps
     [StandardModule]
     internal sealed class taal
     {
-        public static void n()
+        public static void Vertaal()
         {
             OnOffRoadGps.My.MyProject.Forms.GeoMap.btnAutoOpGPS.Text = Conversions.ToString(Interaction.IIf(OnOffRoadGps.My.MyProject.Forms.GeoMap.Engels, "Car on GPS position", "Auto op GPSpositie"));
             OnOffRoadGps.My.MyProject.Forms.GeoMap.btnAutoTonen.Text = Conversions.ToString(Interaction.IIf(OnOffRoadGps.My.MyProject.Forms.GeoMap.Engels, "Show car", "Laat auto zien"));
