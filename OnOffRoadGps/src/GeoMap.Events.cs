@@ -608,14 +608,14 @@ namespace OnOffRoadGps
 
         private void btnSort_Click(object sender, System.EventArgs e)
         {
-            var s1 = new string[ltbIndex.Items.Count - 1 + 1];
+            var items = new string[ltbIndex.Items.Count - 1 + 1];
             var loopTo = ltbIndex.Items.Count - 1;
             for (var i = 0; i <= loopTo; i++)
-                s1[i] = Conversions.ToString(ltbIndex.Items[i]);
-            System.Array.Sort<string>(s1);
+                items[i] = Conversions.ToString(ltbIndex.Items[i]);
+            System.Array.Sort<string>(items);
             var loopTo1 = ltbIndex.Items.Count - 1;
             for (var i = 0; i <= loopTo1; i++)
-                ltbIndex.Items[i] = s1[i];
+                ltbIndex.Items[i] = items[i];
         }
 
         private void chbEngels_CheckedChanged(object sender, System.EventArgs e)

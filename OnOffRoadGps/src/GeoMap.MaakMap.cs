@@ -17,7 +17,7 @@ namespace OnOffRoadGps
     {
         public void MaakMap(GPSControl.GPSControl.LatLngstuc LL)
         {
-            GPSControl.GPSControl.LatLngstuc NieuweUsrLatLng;
+            GPSControl.GPSControl.LatLngstuc tileCentre;
             ImageAttributes myImageAttributes;
             Bitmap Achtergrond;
             SolidBrush Brush;
@@ -27,32 +27,34 @@ namespace OnOffRoadGps
             double adjust2;
             Graphics g;
             Graphics g2;
-            int num;
+            int mapHeight;
             int num2;
             int num8;
-            int index;
-            Point point;
+            int row;
+            Point gpsPoint;
             Point newMapTile;
             Point pointerMap;
             GPSControl.GPSControl.LatLngstuc end = default(GPSControl.GPSControl.LatLngstuc);
             GPSControl.GPSControl.LatLngstuc begin = default(GPSControl.GPSControl.LatLngstuc);
-            string Str;
-            int num3;
-            int num5;
-            int num6;
+            string scaleText;
+            int zoomLevel;
+            int pointIndex;
+            int trackIndex;
             GPSControl.GPSControl.LatLngstuc topLeft;
             GPSControl.GPSControl.LatLngstuc topMid;
             Graphics graphics;
-            int x;
-            int num7;
-            int num9;
-            int num10;
+            int arrowSpacing;
+            int column;
+            int arrowX;
+            int arrowY;
             Point[] polygon;
-            int num11;
-            int num12;
-            int num13;
-            int num14;
-            int num15;
+            int pixelX;
+            int pixelY;
+            int tileX;
+            int tileY;
+            int barX;
+            int barY;
+            int targetHeading;
             checked
             {
                 if (init)
@@ -143,12 +145,12 @@ namespace OnOffRoadGps
                             bmp.Dispose();
                         }
 
-                        var num16 = (int)Math.Round(unchecked(picMap.Width * adjust));
-                        num = (int)Math.Round(unchecked(picMap.Height * adjust));
+                        var mapWidth = (int)Math.Round(unchecked(picMap.Width * adjust));
+                        mapHeight = (int)Math.Round(unchecked(picMap.Height * adjust));
                         if (chbRotate.Checked)
                         {
-                            num16 = (int)Math.Round(Math.Sqrt((double)(num16 * num16 + num * num)));
-                            num = num16;
+                            mapWidth = (int)Math.Round(Math.Sqrt((double)(mapWidth * mapWidth + mapHeight * mapHeight)));
+                            mapHeight = mapWidth;
                         }
 
                         Brush = new SolidBrush(Color.White);
@@ -157,109 +159,109 @@ namespace OnOffRoadGps
                         pen2 = new Pen(Color.DarkGoldenrod, 0.5f);
                         pen2.DashStyle = DashStyle.Dash;
                         var font2 = new Font("Tahoma", (float)(8.0 * adjust), FontStyle.Regular);
-                        Achtergrond = new Bitmap(num16, num);
+                        Achtergrond = new Bitmap(mapWidth, mapHeight);
                         g = Graphics.FromImage(Achtergrond);
-                        num2 = unchecked((num16 + 256) / 256 / 2 + 1);
-                        num8 = unchecked((num + 256) / 256 / 2 + 1);
-                        num3 = (int)Math.Round(Conversion.Val(btnZoom.Text));
-                        newMapTile = ctrGps.MercatorLL2TileXY(LL, num3);
-                        NieuweUsrLatLng = ctrGps.MercatorTileLLM(newMapTile, num3);
-                        pointerMap = ctrGps.MercatorLL2XY(256, 256, LL.Lat, LL.Lng, NieuweUsrLatLng, num3);
-                        if (num3 == OldZoomLevel & newMapTile == OldMapTile & pointerMap == WijzerMap & chbRaster.Checked == LastRaster & LastMapSize.X == num16 & LastMapSize.Y == num)
+                        num2 = unchecked((mapWidth + 256) / 256 / 2 + 1);
+                        num8 = unchecked((mapHeight + 256) / 256 / 2 + 1);
+                        zoomLevel = (int)Math.Round(Conversion.Val(btnZoom.Text));
+                        newMapTile = ctrGps.MercatorLL2TileXY(LL, zoomLevel);
+                        tileCentre = ctrGps.MercatorTileLLM(newMapTile, zoomLevel);
+                        pointerMap = ctrGps.MercatorLL2XY(256, 256, LL.Lat, LL.Lng, tileCentre, zoomLevel);
+                        if (zoomLevel == OldZoomLevel & newMapTile == OldMapTile & pointerMap == WijzerMap & chbRaster.Checked == LastRaster & LastMapSize.X == mapWidth & LastMapSize.Y == mapHeight)
                         {
                             g.DrawImage(OldMap, 0, 0);
                         }
                         else
                         {
-                            int num17;
-                            int num19;
-                            int num21;
-                            int num23;
-                            int num25;
-                            int num27;
-                            int num29;
-                            int num30;
-                            int num31;
-                            int num33;
-                            int num35;
-                            int num37;
-                            num17 = (int)Math.Round(unchecked(num16 - (num16 / 2.0 + pointerMap.X)));
-                            num19 = (int)Math.Round(unchecked(num - (num / 2.0 + pointerMap.Y)));
-                            num23 = (int)Math.Round(num16 / 2.0);
-                            num25 = (int)Math.Round(num / 2.0);
-                            num27 = 0;
-                            num29 = 0;
-                            num33 = 0;
-                            num35 = 0;
-                            num21 = num23 - pointerMap.X;
-                            num30 = num23 - (256 - pointerMap.X);
-                            num31 = num25 - pointerMap.Y;
-                            num37 = num25 - (256 - pointerMap.Y);
-                            if (num21 > 0)
+                            int tileLeft;
+                            int tileTop;
+                            int spaceLeft;
+                            int halfWidth;
+                            int halfHeight;
+                            int firstColumn;
+                            int lastColumn;
+                            int spaceRight;
+                            int spaceTop;
+                            int firstRow;
+                            int lastRow;
+                            int spaceBottom;
+                            tileLeft = (int)Math.Round(unchecked(mapWidth - (mapWidth / 2.0 + pointerMap.X)));
+                            tileTop = (int)Math.Round(unchecked(mapHeight - (mapHeight / 2.0 + pointerMap.Y)));
+                            halfWidth = (int)Math.Round(mapWidth / 2.0);
+                            halfHeight = (int)Math.Round(mapHeight / 2.0);
+                            firstColumn = 0;
+                            lastColumn = 0;
+                            firstRow = 0;
+                            lastRow = 0;
+                            spaceLeft = halfWidth - pointerMap.X;
+                            spaceRight = halfWidth - (256 - pointerMap.X);
+                            spaceTop = halfHeight - pointerMap.Y;
+                            spaceBottom = halfHeight - (256 - pointerMap.Y);
+                            if (spaceLeft > 0)
                             {
-                                num27 = (int)Math.Round(-Conversion.Int(num21 / 256.0));
-                                if (num21 % 256 != 0)
+                                firstColumn = (int)Math.Round(-Conversion.Int(spaceLeft / 256.0));
+                                if (spaceLeft % 256 != 0)
                                 {
-                                    num27--;
+                                    firstColumn--;
                                 }
                             }
 
-                            if (num30 > 0)
+                            if (spaceRight > 0)
                             {
-                                num29 = (int)Math.Round(Conversion.Int(num30 / 256.0));
-                                if (num30 % 256 != 0)
+                                lastColumn = (int)Math.Round(Conversion.Int(spaceRight / 256.0));
+                                if (spaceRight % 256 != 0)
                                 {
-                                    num29++;
+                                    lastColumn++;
                                 }
                             }
 
-                            if (num31 > 0)
+                            if (spaceTop > 0)
                             {
-                                num33 = (int)Math.Round(-Conversion.Int(num31 / 256.0));
-                                if (num31 % 256 != 0)
+                                firstRow = (int)Math.Round(-Conversion.Int(spaceTop / 256.0));
+                                if (spaceTop % 256 != 0)
                                 {
-                                    num33--;
+                                    firstRow--;
                                 }
                             }
 
-                            if (num37 > 0)
+                            if (spaceBottom > 0)
                             {
-                                num35 = (int)Math.Round(Conversion.Int(num37 / 256.0));
-                                if (num37 % 256 != 0)
+                                lastRow = (int)Math.Round(Conversion.Int(spaceBottom / 256.0));
+                                if (spaceBottom % 256 != 0)
                                 {
-                                    num35++;
+                                    lastRow++;
                                 }
                             }
 
-                            for (index = num33; index <= num35; index++)
+                            for (row = firstRow; row <= lastRow; row++)
                             {
-                                for (num7 = num27; num7 <= num29; num7++)
+                                for (column = firstColumn; column <= lastColumn; column++)
                                 {
-                                    num11 = num17 + num7 * 256;
-                                    num12 = num19 + index * 256;
-                                    num13 = newMapTile.X + num7;
-                                    num14 = newMapTile.Y + index;
-                                    var bitmap = new Bitmap(GetTile(num13, num14, num3));
-                                    g.DrawImage(bitmap, num11, num12);
+                                    pixelX = tileLeft + column * 256;
+                                    pixelY = tileTop + row * 256;
+                                    tileX = newMapTile.X + column;
+                                    tileY = newMapTile.Y + row;
+                                    var bitmap = new Bitmap(GetTile(tileX, tileY, zoomLevel));
+                                    g.DrawImage(bitmap, pixelX, pixelY);
                                     bitmap.Dispose();
                                     if (chbRaster.Checked)
                                     {
                                         Brush.Color = Color.White;
-                                        string[] value = new string[5] { Conversions.ToString(num3), "\\", Conversions.ToString(num13), "\\", Conversions.ToString(num14) };
-                                        g.DrawString(string.Concat(value), font2, Brush, checked(num11 - 1), num12);
-                                        value = new string[5] { Conversions.ToString(num3), "\\", Conversions.ToString(num13), "\\", Conversions.ToString(num14) };
-                                        g.DrawString(string.Concat(value), font2, Brush, checked(num11 + 1), num12);
-                                        value = new string[5] { Conversions.ToString(num3), "\\", Conversions.ToString(num13), "\\", Conversions.ToString(num14) };
-                                        g.DrawString(string.Concat(value), font2, Brush, num11, checked(num12 - 1));
-                                        value = new string[5] { Conversions.ToString(num3), "\\", Conversions.ToString(num13), "\\", Conversions.ToString(num14) };
-                                        g.DrawString(string.Concat(value), font2, Brush, num11, checked(num12 + 1));
+                                        string[] value = new string[5] { Conversions.ToString(zoomLevel), "\\", Conversions.ToString(tileX), "\\", Conversions.ToString(tileY) };
+                                        g.DrawString(string.Concat(value), font2, Brush, checked(pixelX - 1), pixelY);
+                                        value = new string[5] { Conversions.ToString(zoomLevel), "\\", Conversions.ToString(tileX), "\\", Conversions.ToString(tileY) };
+                                        g.DrawString(string.Concat(value), font2, Brush, checked(pixelX + 1), pixelY);
+                                        value = new string[5] { Conversions.ToString(zoomLevel), "\\", Conversions.ToString(tileX), "\\", Conversions.ToString(tileY) };
+                                        g.DrawString(string.Concat(value), font2, Brush, pixelX, checked(pixelY - 1));
+                                        value = new string[5] { Conversions.ToString(zoomLevel), "\\", Conversions.ToString(tileX), "\\", Conversions.ToString(tileY) };
+                                        g.DrawString(string.Concat(value), font2, Brush, pixelX, checked(pixelY + 1));
                                         Brush.Color = Color.DarkRed;
-                                        value = new string[5] { Conversions.ToString(num3), "\\", Conversions.ToString(num13), "\\", Conversions.ToString(num14) };
-                                        g.DrawString(string.Concat(value), font2, Brush, num11, num12);
-                                        g.DrawLine(Pen, num11, num12, checked(num11 + 256), num12);
-                                        g.DrawLine(Pen, num11, num12, num11, checked(num12 + 256));
-                                        g.DrawLine(pen2, checked(num11 + 128), num12, checked(num11 + 128), checked(num12 + 255));
-                                        g.DrawLine(pen2, num11, checked(num12 + 128), checked(num11 + 255), checked(num12 + 128));
+                                        value = new string[5] { Conversions.ToString(zoomLevel), "\\", Conversions.ToString(tileX), "\\", Conversions.ToString(tileY) };
+                                        g.DrawString(string.Concat(value), font2, Brush, pixelX, pixelY);
+                                        g.DrawLine(Pen, pixelX, pixelY, checked(pixelX + 256), pixelY);
+                                        g.DrawLine(Pen, pixelX, pixelY, pixelX, checked(pixelY + 256));
+                                        g.DrawLine(pen2, checked(pixelX + 128), pixelY, checked(pixelX + 128), checked(pixelY + 255));
+                                        g.DrawLine(pen2, pixelX, checked(pixelY + 128), checked(pixelX + 255), checked(pixelY + 128));
                                     }
                                 }
                             }
@@ -269,65 +271,65 @@ namespace OnOffRoadGps
                             WijzerMap = pointerMap;
                             OldMapTile = newMapTile;
                             LastRaster = chbRaster.Checked;
-                            LastMapSize.X = num16;
-                            LastMapSize.Y = num;
-                            OldZoomLevel = num3;
+                            LastMapSize.X = mapWidth;
+                            LastMapSize.Y = mapHeight;
+                            OldZoomLevel = zoomLevel;
                         }
 
-                        x = checked((trkPijl.Value - 10) * 10);
+                        arrowSpacing = checked((trkPijl.Value - 10) * 10);
                         if (chbRouteTeken.Checked && RouteData != null && RouteData.Count > 1)
                         {
-                            var array = new Point[checked(RouteData.Count - 1 + 1)];
-                            int num41 = checked(RouteData.Count - 1);
-                            for (int num4 = 0; num4 <= num41; num4++)
+                            var routePoints = new Point[checked(RouteData.Count - 1 + 1)];
+                            int lastRouteIndex = checked(RouteData.Count - 1);
+                            for (int routeIndex = 0; routeIndex <= lastRouteIndex; routeIndex++)
                             {
-                                array[num4] = ctrGps.MercatorLL2XY(num16, num, RouteData[num4].Lat, RouteData[num4].Lng, LL, num3);
+                                routePoints[routeIndex] = ctrGps.MercatorLL2XY(mapWidth, mapHeight, RouteData[routeIndex].Lat, RouteData[routeIndex].Lng, LL, zoomLevel);
                             }
 
                             var Pen2 = new Pen(Color.BlueViolet, 5f);
-                            g.DrawLines(Pen2, array);
+                            g.DrawLines(Pen2, routePoints);
                             var pen3 = new Pen(Color.Aqua, 1f);
-                            g.DrawLines(pen3, array);
-                            if (x > 0 && array.Count() > 10)
+                            g.DrawLines(pen3, routePoints);
+                            if (arrowSpacing > 0 && routePoints.Count() > 10)
                             {
                                 int start;
                                 int eind;
                                 int stap;
                                 if (chbRouteBegin.Checked)
                                 {
-                                    start = array.Count() - 2;
+                                    start = routePoints.Count() - 2;
                                     eind = 1;
                                     stap = -1;
-                                    num9 = array[array.Count() - 1].X;
-                                    num10 = array[array.Count() - 1].Y;
+                                    arrowX = routePoints[routePoints.Count() - 1].X;
+                                    arrowY = routePoints[routePoints.Count() - 1].Y;
                                 }
                                 else
                                 {
                                     start = 1;
-                                    eind = array.Count() - 2;
+                                    eind = routePoints.Count() - 2;
                                     stap = 1;
-                                    num9 = array[0].X;
-                                    num10 = array[0].Y;
+                                    arrowX = routePoints[0].X;
+                                    arrowY = routePoints[0].Y;
                                 }
 
-                                for (num5 = start; stap > 0 ? num5 <= eind : num5 >= eind; num5 += stap)
+                                for (pointIndex = start; stap > 0 ? pointIndex <= eind : pointIndex >= eind; pointIndex += stap)
                                 {
-                                    if (Math.Abs(array[num5].X - num9) > x || Math.Abs(array[num5].Y - num10) > x)
+                                    if (Math.Abs(routePoints[pointIndex].X - arrowX) > arrowSpacing || Math.Abs(routePoints[pointIndex].Y - arrowY) > arrowSpacing)
                                     {
-                                        num9 = array[num5].X;
-                                        num10 = array[num5].Y;
-                                        var array2 = new Point[]
+                                        arrowX = routePoints[pointIndex].X;
+                                        arrowY = routePoints[pointIndex].Y;
+                                        var arrowPoints = new Point[]
                                         {
-                                            new Point(num9, num10),
-                                            checked(new Point(num9 + 4, num10 + 7)),
-                                            new Point(num9, num10),
-                                            checked(new Point(num9 - 4, num10 + 7))
+                                            new Point(arrowX, arrowY),
+                                            checked(new Point(arrowX + 4, arrowY + 7)),
+                                            new Point(arrowX, arrowY),
+                                            checked(new Point(arrowX - 4, arrowY + 7))
                                         };
-                                        polygon = array2;
+                                        polygon = arrowPoints;
                                         try
                                         {
-                                            int num46 = (int)Math.Round(ctrGps.MercatorHeading(RouteData[num5].Lat, RouteData[num5].Lng, RouteData[num5 + stap].Lat, RouteData[num5 + stap].Lng));
-                                            polygon = rotatePolygon(polygon, new Point(num9, num10), ctrGps.MercatorDeg2Rad((double)num46));
+                                            int arrowHeading = (int)Math.Round(ctrGps.MercatorHeading(RouteData[pointIndex].Lat, RouteData[pointIndex].Lng, RouteData[pointIndex + stap].Lat, RouteData[pointIndex + stap].Lng));
+                                            polygon = rotatePolygon(polygon, new Point(arrowX, arrowY), ctrGps.MercatorDeg2Rad((double)arrowHeading));
                                             g.DrawPolygon(Pen2, polygon);
                                             pen3.Color = Color.Yellow;
                                             g.DrawPolygon(pen3, polygon);
@@ -347,44 +349,44 @@ namespace OnOffRoadGps
 
                         if (chbShow.Checked && TrackData.Count > 0)
                         {
-                            var array3 = new Point[checked(TrackData.Count + 1)];
-                            int num47 = checked(TrackData.Count - 1);
-                            for (num5 = 0; num5 <= num47; num5++)
+                            var trackPoints = new Point[checked(TrackData.Count + 1)];
+                            int lastTrackIndex = checked(TrackData.Count - 1);
+                            for (pointIndex = 0; pointIndex <= lastTrackIndex; pointIndex++)
                             {
-                                array3[num5] = ctrGps.MercatorLL2XY(num16, num, TrackData[num5].Lat, TrackData[num5].Lng, LL, num3);
+                                trackPoints[pointIndex] = ctrGps.MercatorLL2XY(mapWidth, mapHeight, TrackData[pointIndex].Lat, TrackData[pointIndex].Lng, LL, zoomLevel);
                             }
 
-                            array3[TrackData.Count] = ctrGps.MercatorLL2XY(num16, num, newStartLatLng.Lat, newStartLatLng.Lng, LL, num3);
+                            trackPoints[TrackData.Count] = ctrGps.MercatorLL2XY(mapWidth, mapHeight, newStartLatLng.Lat, newStartLatLng.Lng, LL, zoomLevel);
                             var Pen2 = new Pen(Color.Black, 5f);
                             Pen2.DashStyle = DashStyle.Dash;
-                            g.DrawLines(Pen2, array3);
+                            g.DrawLines(Pen2, trackPoints);
                             var pen3 = new Pen(Color.Yellow, 2f);
                             pen3.DashStyle = DashStyle.Dash;
-                            g.DrawLines(pen3, array3);
-                            if (x > 0 && TrackData.Count > 10)
+                            g.DrawLines(pen3, trackPoints);
+                            if (arrowSpacing > 0 && TrackData.Count > 10)
                             {
-                                num9 = array3[0].X;
-                                num10 = array3[0].Y;
-                                int num48 = 1;
-                                int num49 = checked(array3.Count() - 3);
-                                for (num6 = num48; num6 <= num49; num6++)
+                                arrowX = trackPoints[0].X;
+                                arrowY = trackPoints[0].Y;
+                                int firstTrackIndex = 1;
+                                int lastArrowIndex = checked(trackPoints.Count() - 3);
+                                for (trackIndex = firstTrackIndex; trackIndex <= lastArrowIndex; trackIndex++)
                                 {
-                                    if (Math.Abs(array3[num6].X - num9) > x || Math.Abs(array3[num6].Y - num10) > x)
+                                    if (Math.Abs(trackPoints[trackIndex].X - arrowX) > arrowSpacing || Math.Abs(trackPoints[trackIndex].Y - arrowY) > arrowSpacing)
                                     {
-                                        num9 = array3[num6].X;
-                                        num10 = array3[num6].Y;
-                                        var array2 = new Point[]
+                                        arrowX = trackPoints[trackIndex].X;
+                                        arrowY = trackPoints[trackIndex].Y;
+                                        var arrowPoints = new Point[]
                                         {
-                                            new Point(num9, num10),
-                                            checked(new Point(num9 + 3, num10 + 7)),
-                                            new Point(num9, num10),
-                                            checked(new Point(num9 - 3, num10 + 7))
+                                            new Point(arrowX, arrowY),
+                                            checked(new Point(arrowX + 3, arrowY + 7)),
+                                            new Point(arrowX, arrowY),
+                                            checked(new Point(arrowX - 3, arrowY + 7))
                                         };
-                                        polygon = array2;
+                                        polygon = arrowPoints;
                                         try
                                         {
-                                            int num50 = (int)Math.Round(ctrGps.MercatorHeading(TrackData[num6].Lat, TrackData[num6].Lng, TrackData[checked(num6 + 1)].Lat, TrackData[checked(num6 + 1)].Lng));
-                                            polygon = rotatePolygon(polygon, new Point(num9, num10), ctrGps.MercatorDeg2Rad((double)num50));
+                                            int arrowHeading = (int)Math.Round(ctrGps.MercatorHeading(TrackData[trackIndex].Lat, TrackData[trackIndex].Lng, TrackData[checked(trackIndex + 1)].Lat, TrackData[checked(trackIndex + 1)].Lng));
+                                            polygon = rotatePolygon(polygon, new Point(arrowX, arrowY), ctrGps.MercatorDeg2Rad((double)arrowHeading));
                                             Pen2.DashStyle = DashStyle.Solid;
                                             g.DrawPolygon(Pen2, polygon);
                                             pen3.DashStyle = DashStyle.Solid;
@@ -408,7 +410,7 @@ namespace OnOffRoadGps
                         if (chbAanDoel.Checked)
                         {
                             end = DoelLL;
-                            newMapTile = ctrGps.MercatorLL2XY(num16, num, end.Lat, end.Lng, LL, num3);
+                            newMapTile = ctrGps.MercatorLL2XY(mapWidth, mapHeight, end.Lat, end.Lng, LL, zoomLevel);
                             Waypoints(newMapTile, g, 3);
                         }
 
@@ -418,7 +420,7 @@ namespace OnOffRoadGps
                         {
                             begin = AutoLL;
                             var bitmap2 = new Bitmap(Resources.waypoint3.Width, Resources.waypoint3.Height);
-                            newMapTile = ctrGps.MercatorLL2XY(num16, num, begin.Lat, begin.Lng, LL, num3);
+                            newMapTile = ctrGps.MercatorLL2XY(mapWidth, mapHeight, begin.Lat, begin.Lng, LL, zoomLevel);
                             g.DrawImage(Resources.waypoint3, new Rectangle(newMapTile.X, newMapTile.Y, bitmap2.Width, bitmap2.Height), 0f, 0f, bitmap2.Width, bitmap2.Height, GraphicsUnit.Pixel, myImageAttributes);
                             bitmap2.Dispose();
                         }
@@ -427,22 +429,22 @@ namespace OnOffRoadGps
                         {
                             var pen3 = new Pen(Color.Yellow, 1f);
                             Brush.Color = Color.Green;
-                            newMapTile = ctrGps.MercatorLL2XY(num16, num, newStartLatLng.Lat, newStartLatLng.Lng, LL, num3);
-                            point = newMapTile;
-                            var array2 = new Point[]
+                            newMapTile = ctrGps.MercatorLL2XY(mapWidth, mapHeight, newStartLatLng.Lat, newStartLatLng.Lng, LL, zoomLevel);
+                            gpsPoint = newMapTile;
+                            var arrowPoints = new Point[]
                             {
-                                point,
+                                gpsPoint,
                                 checked(new Point(newMapTile.X + 10, newMapTile.Y + 30)),
                                 new Point(newMapTile.X, checked(newMapTile.Y + 21)),
                                 checked(new Point(newMapTile.X - 10, newMapTile.Y + 30))
                             };
-                            var array = array2;
-                            array = rotatePolygon(array, point, ctrGps.MercatorDeg2Rad((double)ctrGps.Heading));
+                            var gpsArrow = arrowPoints;
+                            gpsArrow = rotatePolygon(gpsArrow, gpsPoint, ctrGps.MercatorDeg2Rad((double)ctrGps.Heading));
                             if (chbNavDoel.Checked || chbNavAuto.Checked)
                             {
-                                array2 = new Point[]
+                                arrowPoints = new Point[]
                                 {
-                                    point,
+                                    gpsPoint,
                                     checked(new Point(newMapTile.X + 6, newMapTile.Y + 11)),
                                     new Point(newMapTile.X + 2, newMapTile.Y + 8),
                                     checked(new Point(newMapTile.X + 2, newMapTile.Y + 83)),
@@ -451,21 +453,21 @@ namespace OnOffRoadGps
                                     new Point(newMapTile.X - 2, newMapTile.Y + 8),
                                     checked(new Point(newMapTile.X - 6, newMapTile.Y + 11))
                                 };
-                                var array4 = array2;
+                                var navArrow = arrowPoints;
                                 if (chbNavAuto.Checked)
                                 {
                                     end = begin;
                                 }
 
-                                num15 = (int)Math.Round(ctrGps.MercatorHeading(newStartLatLng.Lat, newStartLatLng.Lng, end.Lat, end.Lng));
-                                array4 = rotatePolygon(array4, new Point(newMapTile.X, newMapTile.Y), ctrGps.MercatorDeg2Rad((double)num15));
-                                g.FillPolygon(Brush, array4);
-                                g.DrawPolygon(pen3, array4);
-                                double mercatorgetDistance = ctrGps.MercatorgetDistance(newStartLatLng.Lat, newStartLatLng.Lng, end.Lat, end.Lng, Maat);
-                                lblAfstand.Text = string.Format("{0:N2}", mercatorgetDistance);
-                                if (Conversion.Val(lblSpeed.Text) != 0.0 && mercatorgetDistance != 0.0)
+                                targetHeading = (int)Math.Round(ctrGps.MercatorHeading(newStartLatLng.Lat, newStartLatLng.Lng, end.Lat, end.Lng));
+                                navArrow = rotatePolygon(navArrow, new Point(newMapTile.X, newMapTile.Y), ctrGps.MercatorDeg2Rad((double)targetHeading));
+                                g.FillPolygon(Brush, navArrow);
+                                g.DrawPolygon(pen3, navArrow);
+                                double afstand = ctrGps.MercatorgetDistance(newStartLatLng.Lat, newStartLatLng.Lng, end.Lat, end.Lng, Maat);
+                                lblAfstand.Text = string.Format("{0:N2}", afstand);
+                                if (Conversion.Val(lblSpeed.Text) != 0.0 && afstand != 0.0)
                                 {
-                                    double uren = mercatorgetDistance / Conversions.ToDouble(lblSpeed.Text);
+                                    double uren = afstand / Conversions.ToDouble(lblSpeed.Text);
                                     double heleUren = Math.Truncate(uren);
                                     lblDateTime.Text = heleUren.ToString("0") + ":" + Strings.Format(60.0 * (Math.Truncate((uren - heleUren) * 100.0) / 100.0), "00");
                                 }
@@ -478,8 +480,8 @@ namespace OnOffRoadGps
                             Color color = (Color)Interaction.IIf(lblFix.BackColor == Color.Red, Color.Red, Color.Aqua);
                             Brush.Color = color;
                             pen3.Color = Color.BlueViolet;
-                            g.FillPolygon(Brush, array);
-                            g.DrawPolygon(pen3, array);
+                            g.FillPolygon(Brush, gpsArrow);
+                            g.DrawPolygon(pen3, gpsArrow);
                             pen3.Dispose();
                         }
 
@@ -510,20 +512,20 @@ namespace OnOffRoadGps
                             Brush.Color = Color.Gray;
                             newMapTile.X = (int)Math.Round((picMap.Image.Width - picMap.Width) / 2.0 + picMap.Width - 20.0);
                             newMapTile.Y = (int)Math.Round((picMap.Image.Height - picMap.Height) / 2.0 + 5.0);
-                            var array2 = new Point[]
+                            var arrowPoints = new Point[]
                             {
                                 newMapTile,
                                 checked(new Point(newMapTile.X + 13, newMapTile.Y + 31)),
                                 new Point(newMapTile.X, checked(newMapTile.Y + 23)),
                                 checked(new Point(newMapTile.X - 13, newMapTile.Y + 31))
                             };
-                            var array = array2;
+                            var northArrow = arrowPoints;
                             newMapTile.Y = checked(newMapTile.Y + 16);
-                            array = rotatePolygon(array, newMapTile, ctrGps.MercatorDeg2Rad((double)checked(0 - ctrGps.Heading)));
+                            northArrow = rotatePolygon(northArrow, newMapTile, ctrGps.MercatorDeg2Rad((double)checked(0 - ctrGps.Heading)));
                             pen3.Color = Color.LimeGreen;
                             Brush.Color = Color.Blue;
-                            graphics.FillPolygon(Brush, array);
-                            graphics.DrawPolygon(pen3, array);
+                            graphics.FillPolygon(Brush, northArrow);
+                            graphics.DrawPolygon(pen3, northArrow);
                             Brush.Color = Color.White;
                             graphics.DrawString("N", font2, Brush, checked(newMapTile.X - 4), checked(newMapTile.Y - 7));
                             graphics.Dispose();
@@ -535,31 +537,31 @@ namespace OnOffRoadGps
                         Pen.Width = 2f;
                         topLeft = ctrGps.MercatorXY2LL(256, 256, new Point(0, 0), LL, Conversions.ToInteger(btnZoom.Text));
                         topMid = ctrGps.MercatorXY2LL(256, 256, new Point((int)Math.Round(128.0 * adjust), 0), LL, Conversions.ToInteger(btnZoom.Text));
-                        Str = Strings.Format(ctrGps.MercatorgetDistance(topLeft.Lat, topLeft.Lng, topMid.Lat, topMid.Lng, Maat), "0.0## ") + NMK.Substring(0, 2);
+                        scaleText = Strings.Format(ctrGps.MercatorgetDistance(topLeft.Lat, topLeft.Lng, topMid.Lat, topMid.Lng, Maat), "0.0## ") + NMK.Substring(0, 2);
                         var sizeF = default(SizeF);
-                        sizeF = g2.MeasureString(Str, font2);
-                        num13 = (int)Math.Round(unchecked(pnlInfo.Width + 4.0));
-                        num14 = (int)Math.Round(unchecked(picMap.Height - 3.0));
+                        sizeF = g2.MeasureString(scaleText, font2);
+                        barX = (int)Math.Round(unchecked(pnlInfo.Width + 4.0));
+                        barY = (int)Math.Round(unchecked(picMap.Height - 3.0));
                         if (chbRotate.Checked)
                         {
-                            num13 = (int)Math.Round(unchecked((num16 - picMap.Width * adjust) / 2.0 + num13));
-                            num14 = (int)Math.Round(unchecked((num - picMap.Height * adjust) / 2.0 + num14));
+                            barX = (int)Math.Round(unchecked((mapWidth - picMap.Width * adjust) / 2.0 + barX));
+                            barY = (int)Math.Round(unchecked((mapHeight - picMap.Height * adjust) / 2.0 + barY));
                         }
 
                         Brush.Color = Color.White;
-                        g2.FillRectangle(Brush, checked(num13 - 2), checked(num14 - 9), 4, 11);
-                        g2.FillRectangle(Brush, num13, checked(num14 - 2), 128, 4);
-                        g2.FillRectangle(Brush, checked(num13 + 126), checked(num14 - 9), 4, 11);
-                        g2.DrawLine(Pen, num13, checked(num14 - 8), num13, checked(num14 + 1));
-                        g2.DrawLine(Pen, num13, num14, checked(num13 + 128), num14);
-                        g2.DrawLine(Pen, checked(num13 + 128), checked(num14 - 8), checked(num13 + 128), checked(num14 + 1));
-                        num14 = (int)Math.Round(num14 - (sizeF.Height + 3f));
-                        g2.DrawString(Str, font2, Brush, checked(num13 + 4), num14);
-                        g2.DrawString(Str, font2, Brush, checked(num13 + 6), num14);
-                        g2.DrawString(Str, font2, Brush, checked(num13 + 5), checked(num14 + 1));
-                        g2.DrawString(Str, font2, Brush, checked(num13 + 5), checked(num14 - 1));
+                        g2.FillRectangle(Brush, checked(barX - 2), checked(barY - 9), 4, 11);
+                        g2.FillRectangle(Brush, barX, checked(barY - 2), 128, 4);
+                        g2.FillRectangle(Brush, checked(barX + 126), checked(barY - 9), 4, 11);
+                        g2.DrawLine(Pen, barX, checked(barY - 8), barX, checked(barY + 1));
+                        g2.DrawLine(Pen, barX, barY, checked(barX + 128), barY);
+                        g2.DrawLine(Pen, checked(barX + 128), checked(barY - 8), checked(barX + 128), checked(barY + 1));
+                        barY = (int)Math.Round(barY - (sizeF.Height + 3f));
+                        g2.DrawString(scaleText, font2, Brush, checked(barX + 4), barY);
+                        g2.DrawString(scaleText, font2, Brush, checked(barX + 6), barY);
+                        g2.DrawString(scaleText, font2, Brush, checked(barX + 5), checked(barY + 1));
+                        g2.DrawString(scaleText, font2, Brush, checked(barX + 5), checked(barY - 1));
                         Brush.Color = Color.Black;
-                        g2.DrawString(Str, font2, Brush, checked(num13 + 5), num14);
+                        g2.DrawString(scaleText, font2, Brush, checked(barX + 5), barY);
                         g2.Dispose();
                         myImageAttributes.Dispose();
                         Brush.Dispose();

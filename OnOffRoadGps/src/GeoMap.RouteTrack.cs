@@ -191,15 +191,15 @@ namespace OnOffRoadGps {
                     fileStream = fileInfo.OpenRead();
                     int length = (int)fileInfo.Length;
                     byte[] bytes = new byte[length + 1];
-                    int num = fileStream.Read(bytes, 0, length);
-                    string[] array = Encoding.UTF8.GetString(bytes, 0, length).Replace("\n", "").Split('\r');
-                    if (Operators.CompareString(array[0].ToLower(), "<tiles index>", TextCompare: false) != 0) {
+                    int bytesRead = fileStream.Read(bytes, 0, length);
+                    string[] indexLines = Encoding.UTF8.GetString(bytes, 0, length).Replace("\n", "").Split('\r');
+                    if (Operators.CompareString(indexLines[0].ToLower(), "<tiles index>", TextCompare: false) != 0) {
                         throw new Exception(Conversions.ToString(Operators.ConcatenateObject(Interaction.IIf(Engels, "This is not a", "Dit is geen"), " <Tiles Index>.")));
                     }
                     ltbIndex.Items.Clear();
-                    int num2 = array.Length - 1;
-                    for (int i = 1; i <= num2; i++) {
-                        ltbIndex.Items.Add(array[i]);
+                    int lastLine = indexLines.Length - 1;
+                    for (int i = 1; i <= lastLine; i++) {
+                        ltbIndex.Items.Add(indexLines[i]);
                     }
                 }
                 catch (Exception ex) {
@@ -255,45 +255,45 @@ namespace OnOffRoadGps {
                     fileStream = fileInfo.OpenRead();
                     int length = (int)fileInfo.Length;
                     byte[] bytes = new byte[length + 1];
-                    int num = fileStream.Read(bytes, 0, length);
-                    string text = Encoding.UTF8.GetString(bytes, 0, length);
-                    string text2 = Path.GetExtension(path).ToLower();
-                    if (Operators.CompareString(text2, ".kml", TextCompare: false) == 0) {
-                        int num2 = text.IndexOf("<GeometryCollection>");
-                        if (num2 == -1) {
+                    int bytesRead = fileStream.Read(bytes, 0, length);
+                    string fileText = Encoding.UTF8.GetString(bytes, 0, length);
+                    string extension = Path.GetExtension(path).ToLower();
+                    if (Operators.CompareString(extension, ".kml", TextCompare: false) == 0) {
+                        int coordStart = fileText.IndexOf("<GeometryCollection>");
+                        if (coordStart == -1) {
                             throw new Exception(msg);
                         }
-                        num2 = text.IndexOf("<LineString>", num2);
-                        if (num2 == -1) {
+                        coordStart = fileText.IndexOf("<LineString>", coordStart);
+                        if (coordStart == -1) {
                             throw new Exception(msg);
                         }
-                        num2 = text.IndexOf("<coordinates>", num2) + 13;
-                        int num3 = text.IndexOf("</coordinates>", num2);
-                        if (num3 == -1) {
+                        coordStart = fileText.IndexOf("<coordinates>", coordStart) + 13;
+                        int coordEnd = fileText.IndexOf("</coordinates>", coordStart);
+                        if (coordEnd == -1) {
                             throw new Exception(msg);
                         }
-                        string[] array = System.Text.RegularExpressions.Regex.Split(text.Substring(num2, num3 - num2).Trim(), "\\s+");
-                        int num4 = array.Length - 1;
-                        if (Operators.CompareString(array[num4], "", TextCompare: false) == 0) {
-                            num4--;
+                        string[] tuples = System.Text.RegularExpressions.Regex.Split(fileText.Substring(coordStart, coordEnd - coordStart).Trim(), "\\s+");
+                        int lastTuple = tuples.Length - 1;
+                        if (Operators.CompareString(tuples[lastTuple], "", TextCompare: false) == 0) {
+                            lastTuple--;
                         }
                         RouteData.Clear();
-                        int num5 = 0;
-                        int num6 = num4;
-                        for (int i = num5; i <= num6; i++) {
+                        int fromTuple = 0;
+                        int toTuple = lastTuple;
+                        for (int i = fromTuple; i <= toTuple; i++) {
                             GPSControl.GPSControl.LatLngstuc item;
-                            item.Lat = Conversion.Val(array[i].Split(',')[1]);
-                            item.Lng = Conversion.Val(array[i].Split(',')[0]);
+                            item.Lat = Conversion.Val(tuples[i].Split(',')[1]);
+                            item.Lng = Conversion.Val(tuples[i].Split(',')[0]);
                             RouteData.Add(item);
                         }
                     }
-                    else if (Operators.CompareString(text2, ".gpx", TextCompare: false) == 0) {
-                        string text3 = "<rtept ";
-                        int num7 = text.IndexOf(text3);
-                        if (num7 == -1) {
-                            text3 = "<trkpt ";
-                            num7 = text.IndexOf(text3);
-                            if (num7 == -1) {
+                    else if (Operators.CompareString(extension, ".gpx", TextCompare: false) == 0) {
+                        string pointTag = "<rtept ";
+                        int tagIndex = fileText.IndexOf(pointTag);
+                        if (tagIndex == -1) {
+                            pointTag = "<trkpt ";
+                            tagIndex = fileText.IndexOf(pointTag);
+                            if (tagIndex == -1) {
                                 if (Track) {
                                     return;
                                 }
@@ -306,23 +306,23 @@ namespace OnOffRoadGps {
                         else {
                             RouteData.Clear();
                         }
-                        for (num7 = text.IndexOf(text3); num7 != -1; num7 = text.IndexOf(text3, num7 + 1)) {
-                            string[] array2 = text.Substring(num7 + 7, text.IndexOf(">", num7) - num7 - 7).Replace("=", "").Replace("\"", "")
+                        for (tagIndex = fileText.IndexOf(pointTag); tagIndex != -1; tagIndex = fileText.IndexOf(pointTag, tagIndex + 1)) {
+                            string[] attributes = fileText.Substring(tagIndex + 7, fileText.IndexOf(">", tagIndex) - tagIndex - 7).Replace("=", "").Replace("\"", "")
                                 .Split(' ');
-                            GPSControl.GPSControl.LatLngstuc latLngstuc;
-                            if (array2[0].StartsWith("lat")) {
-                                latLngstuc.Lat = Conversion.Val(array2[0].Substring(3));
-                                latLngstuc.Lng = Conversion.Val(array2[1].Substring(3));
+                            GPSControl.GPSControl.LatLngstuc gpxPoint;
+                            if (attributes[0].StartsWith("lat")) {
+                                gpxPoint.Lat = Conversion.Val(attributes[0].Substring(3));
+                                gpxPoint.Lng = Conversion.Val(attributes[1].Substring(3));
                             }
                             else {
-                                latLngstuc.Lat = Conversion.Val(array2[1].Substring(3));
-                                latLngstuc.Lng = Conversion.Val(array2[0].Substring(3));
+                                gpxPoint.Lat = Conversion.Val(attributes[1].Substring(3));
+                                gpxPoint.Lng = Conversion.Val(attributes[0].Substring(3));
                             }
                             if (Track) {
-                                TrackData.Add(latLngstuc);
+                                TrackData.Add(gpxPoint);
                             }
                             else {
-                                RouteData.Add(latLngstuc);
+                                RouteData.Add(gpxPoint);
                             }
                         }
                     }
@@ -410,14 +410,14 @@ namespace OnOffRoadGps {
             if (Operators.CompareString(ext, "*.gpx", TextCompare: false) == 0) {
                 Files = bestandenlijst("*.kml", Files);
             }
-            string[] array = Files.Replace("\n", "").Split('\r');
-            Array.Sort(array);
+            string[] fileNames = Files.Replace("\n", "").Split('\r');
+            Array.Sort(fileNames);
             ListBox listBox = (Operators.CompareString(ext, "*.txt", TextCompare: false) == 0) ? ltbIndexFiles : ltbRouteFiles;
             listBox.Items.Clear();
             checked {
-                int num = array.Length - 1;
-                for (int i = 0; i <= num; i++) {
-                    listBox.Items.Add(array[i]);
+                int lastFile = fileNames.Length - 1;
+                for (int i = 0; i <= lastFile; i++) {
+                    listBox.Items.Add(fileNames[i]);
                 }
             }
         }
@@ -522,11 +522,11 @@ namespace OnOffRoadGps {
                 if (chbShow.Checked) {
                     TrackData.Add(item);
                 }
-                string text = Strings.Format(ctrGps.UTCDateTime, "yyyy-MM-ddTHH:mm:ssZ");
+                string utcTime = Strings.Format(ctrGps.UTCDateTime, "yyyy-MM-ddTHH:mm:ssZ");
                 Regels++;
                 lblRegels.Text = Conversions.ToString(Regels);
                 saveme = "<trkpt lat=\"" + string.Format("{0:N8}", ctrGps.Latitude).Replace(",", ".") + "\" lon=\"" + string.Format("{0:N8}", ctrGps.Longitude).Replace(",", ".") + "\">\r\n";
-                saveme = saveme + "<time>" + text + "</time>\r\n";
+                saveme = saveme + "<time>" + utcTime + "</time>\r\n";
                 saveme = saveme + "<course>" + Conversions.ToString(ctrGps.Heading).Replace(",", ".") + "</course>\r\n";
                 saveme = saveme + "<desc>RTP " + Conversions.ToString(Regels) + "</desc>\r\n";
                 saveme += "</trkpt>" + "\r\n";
@@ -542,17 +542,17 @@ namespace OnOffRoadGps {
                 return;
             }
             try {
-                string text = Strings.Format(ctrGps.UTCDateTime.ToLocalTime(), "yyMMdd_HHmm");
-                lblGPXFileNaam.Text = "TRK_" + text + ".gpx";
+                string stamp = Strings.Format(ctrGps.UTCDateTime.ToLocalTime(), "yyMMdd_HHmm");
+                lblGPXFileNaam.Text = "TRK_" + stamp + ".gpx";
                 GPXFilenaam = Folder + lblGPXFileNaam.Text;
-                string text2 = lblGPX.Text.Replace("TRACKNAAM", lblGPXFileNaam.Text.Replace(".gpx", "")) + "\r\n";
+                string header = lblGPX.Text.Replace("TRACKNAAM", lblGPXFileNaam.Text.Replace(".gpx", "")) + "\r\n";
                 try {
                     if (File.Exists(GPXFilenaam)) {
                         File.Delete(GPXFilenaam);
                     }
                     StreamWriter streamWriter = new StreamWriter(GPXFilenaam);
                     try {
-                        streamWriter.Write(text2);
+                        streamWriter.Write(header);
                         streamWriter.Close();
                     }
                     finally {
