@@ -135,7 +135,7 @@ namespace GPSControl
 			SatView = new Satellietstuc[12];
 			Sats = new Satellietstuc[12];
 			offset = 268435456.0;
-			radius = offset / 3.1415926535897931;
+			radius = offset / Math.PI;
 			GidPoort = new GidGPS();
 			InitializeComponent();
 			cmbPoort.Items.AddRange(SerialPort.GetPortNames());
@@ -556,7 +556,7 @@ namespace GPSControl
             if (_IsPortOpen)
             {
                 tmrUpdate.Enabled = false;
-                if (DateTime.Now.Ticks - TimeSinceLastEvent > 10000000L * (long)_TimeOut && !HasTimedOut)
+                if (DateTime.Now.Ticks - TimeSinceLastEvent > TimeSpan.TicksPerSecond * _TimeOut && !HasTimedOut)
                 {
                     HasTimedOut = true;
                     _GPSInfo = "..timeout..";
@@ -1329,10 +1329,10 @@ namespace GPSControl
 
         public Point MercatorLL2TileXY(double lat, double lng, int Zoom)
         {
-            double sinLat = Math.Sin(lat * 3.1415926535897931 / 180.0);
+            double sinLat = Math.Sin(lat * Math.PI / 180.0);
             Point result = default(Point);
             result.X = checked((int)Math.Round(Conversion.Fix((lng + 180.0) / 360.0 * Math.Pow(2.0, (double)Zoom))));
-            result.Y = checked((int)Math.Round(Conversion.Fix((0.5 - Math.Log((1.0 + sinLat) / (1.0 - sinLat)) / (4.0 * 3.1415926535897931)) * Math.Pow(2.0, (double)Zoom))));
+            result.Y = checked((int)Math.Round(Conversion.Fix((0.5 - Math.Log((1.0 + sinLat) / (1.0 - sinLat)) / (4.0 * Math.PI)) * Math.Pow(2.0, (double)Zoom))));
             return result;
         }
 
@@ -1373,12 +1373,12 @@ namespace GPSControl
 
         public double MercatorX2Lng(double x)
         {
-            return (Math.Round(x) - offset) / radius * 180.0 / 3.1415926535897931;
+            return (Math.Round(x) - offset) / radius * 180.0 / Math.PI;
         }
 
         public double MercatorY2Lat(double y)
         {
-            return (1.5707963267948966 - 2.0 * Math.Atan(Math.Exp((Math.Round(y) - offset) / radius))) * 180.0 / 3.1415926535897931;
+            return (1.5707963267948966 - 2.0 * Math.Atan(Math.Exp((Math.Round(y) - offset) / radius))) * 180.0 / Math.PI;
         }
 
         public int MercatorpixelDistance(double lat1, double lng1, double lat2, double lng2, int zoom)
@@ -1520,7 +1520,7 @@ namespace GPSControl
 
         public double MercatorRad2Deg(double rad)
         {
-            return rad * 180.0 / 3.1415926535897931;
+            return rad * 180.0 / Math.PI;
         }
 
         private void Tile()
@@ -1642,9 +1642,9 @@ namespace GPSControl
                             if (Sats[index].Id != 0)
                             {
                                 solidBrush2.Dispose();
-                                double distance = Convert.ToSingle(Math.Cos(Sats[index].Elevation * 3.1415926535897931 / 180.0)) * skyRadius;
-                                int x = (int)Math.Round(Conversion.Fix((double)centerX + distance * Math.Sin(Sats[index].Azimuth * 3.1415926535897931 / 180.0)));
-                                int y = (int)Math.Round(Conversion.Fix((double)centerY - distance * Math.Cos(Sats[index].Azimuth * 3.1415926535897931 / 180.0)));
+                                double distance = Convert.ToSingle(Math.Cos(Sats[index].Elevation * Math.PI / 180.0)) * skyRadius;
+                                int x = (int)Math.Round(Conversion.Fix((double)centerX + distance * Math.Sin(Sats[index].Azimuth * Math.PI / 180.0)));
+                                int y = (int)Math.Round(Conversion.Fix((double)centerY - distance * Math.Cos(Sats[index].Azimuth * Math.PI / 180.0)));
                                 if (Sats[index].Used)
                                 {
                                     int signalStrength = Sats[index].SignalStrength;

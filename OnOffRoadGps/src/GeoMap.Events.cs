@@ -6,7 +6,6 @@ namespace OnOffRoadGps
     {
         private void Map_Load(object sender, System.EventArgs e)
         {
-            var ImgAttr = new System.Drawing.Imaging.ImageAttributes();
             bool openGps = false;
             bool naarHuis = false;
             bool rotate = false;
@@ -55,8 +54,6 @@ namespace OnOffRoadGps
             pnlIndexFile.BringToFront();
             pnlTeSnel.BringToFront();
             pnlLog.BringToFront();
-
-            ImgAttr.SetColorKey(System.Drawing.Color.LightBlue, System.Drawing.Color.LightBlue);
 
             btnZoom.Text = "11";
             btnTeSnel.Text = 52.ToString();

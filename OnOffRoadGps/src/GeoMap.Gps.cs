@@ -624,7 +624,7 @@ namespace OnOffRoadGps
 
         private void btnAfsluiten_Click(object sender, EventArgs e)
         {
-            if (Interaction.MsgBox(Interaction.IIf(Engels, "Exit", "Afsluiten"), (MsgBoxStyle)((int)MsgBoxStyle.YesNo + MsgBoxStyle.Exclamation), null) == MsgBoxResult.Yes)
+            if (Interaction.MsgBox(Interaction.IIf(Engels, "Exit", "Afsluiten"), MsgBoxStyle.YesNo | MsgBoxStyle.Exclamation, null) == MsgBoxResult.Yes)
             {
                 afsluiten();
                 ctrGps.StopGPS();

@@ -28,8 +28,6 @@ namespace OnOffRoadGps
             Graphics g;
             Graphics g2;
             int mapHeight;
-            int num2;
-            int num8;
             int row;
             Point gpsPoint;
             Point newMapTile;
@@ -161,8 +159,6 @@ namespace OnOffRoadGps
                         var font2 = new Font("Tahoma", (float)(8.0 * adjust), FontStyle.Regular);
                         Achtergrond = new Bitmap(mapWidth, mapHeight);
                         g = Graphics.FromImage(Achtergrond);
-                        num2 = unchecked((mapWidth + 256) / 256 / 2 + 1);
-                        num8 = unchecked((mapHeight + 256) / 256 / 2 + 1);
                         zoomLevel = (int)Math.Round(Conversion.Val(btnZoom.Text));
                         newMapTile = ctrGps.MercatorLL2TileXY(LL, zoomLevel);
                         tileCentre = ctrGps.MercatorTileLLM(newMapTile, zoomLevel);

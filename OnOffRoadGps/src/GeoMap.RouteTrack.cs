@@ -204,8 +204,7 @@ namespace OnOffRoadGps {
                 }
                 catch (Exception ex) {
                     ProjectData.SetProjectError(ex);
-                    Exception ex2 = ex;
-                    MessageBox.Show("Error: " + ex2.Message);
+                    MessageBox.Show("Error: " + ex.Message);
                     IndexBestand = SaveIndexBestand;
                     ProjectData.ClearProjectError();
                 } finally {
@@ -333,8 +332,7 @@ namespace OnOffRoadGps {
                 }
                 catch (Exception ex) {
                     ProjectData.SetProjectError(ex);
-                    Exception ex2 = ex;
-                    Interaction.MsgBox("Error: " + ex2.Message);
+                    Interaction.MsgBox("Error: " + ex.Message);
                     ProjectData.ClearProjectError();
                 } finally {
                     fileStream?.Close();
@@ -563,8 +561,7 @@ namespace OnOffRoadGps {
                 }
                 catch (Exception ex) {
                     ProjectData.SetProjectError(ex);
-                    Exception ex2 = ex;
-                    Interaction.MsgBox(ex2.Message);
+                    Interaction.MsgBox(ex.Message);
                     ProjectData.ClearProjectError();
                 }
                 btnStart.Enabled = false;
@@ -581,7 +578,6 @@ namespace OnOffRoadGps {
             }
             catch (Exception ex3) {
                 ProjectData.SetProjectError(ex3);
-                Exception ex4 = ex3;
                 ProjectData.ClearProjectError();
             }
         }
@@ -605,8 +601,7 @@ namespace OnOffRoadGps {
             }
             catch (Exception ex) {
                 ProjectData.SetProjectError(ex);
-                Exception ex2 = ex;
-                Interaction.MsgBox(Conversions.ToString(Operators.ConcatenateObject(ex2.Message + "\r\n", Interaction.IIf(Engels, " edit/correct " + lblGPXFileNaam.Text + " for using this file", " edit/corrigeer " + lblGPXFileNaam.Text + " voor gebruik van dit bestand"))));
+                Interaction.MsgBox(Conversions.ToString(Operators.ConcatenateObject(ex.Message + "\r\n", Interaction.IIf(Engels, " edit/correct " + lblGPXFileNaam.Text + " for using this file", " edit/corrigeer " + lblGPXFileNaam.Text + " voor gebruik van dit bestand"))));
                 btnStart.Enabled = true;
                 btnPauseResume.Enabled = false;
                 btnStop.Enabled = false;

@@ -40,7 +40,7 @@ namespace OnOffRoadGps
             btnStop.Enabled = false;
             chbShow.Enabled = false;
             chbShow.Checked = false;
-            btnPauseResume.Text = Conversions.ToString(RuntimeHelpers.GetObjectValue(RuntimeHelpers.GetObjectValue(Interaction.IIf(Engels, "Pause", "Pauze"))));
+            btnPauseResume.Text = Conversions.ToString(Interaction.IIf(Engels, "Pause", "Pauze"));
             Regels = 0;
             lblRegels.Text = "";
         }
