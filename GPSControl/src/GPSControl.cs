@@ -1417,15 +1417,15 @@ namespace GPSControl
         {
             int height;
             int breed = height = 256;
-            Point point = default(Point);
-            point.X = 128;
-            point.Y = 128;
-            Point point2 = default(Point);
-            point2.X = 128;
-            point2.Y = 127;
-            LatLngstuc latLng = MercatorXY2LL(breed, height, point, LLM, Zoom);
-            LatLngstuc latLng2 = MercatorXY2LL(breed, height, point2, LLM, Zoom);
-            return Conversions.ToDouble(Strings.Format(MercatorgetDistance(latLng.Lat, latLng.Lng, latLng2.Lat, latLng2.Lng, unitLetter), "0.0##"));
+            Point centre = default(Point);
+            centre.X = 128;
+            centre.Y = 128;
+            Point above = default(Point);
+            above.X = 128;
+            above.Y = 127;
+            LatLngstuc centreLL = MercatorXY2LL(breed, height, centre, LLM, Zoom);
+            LatLngstuc aboveLL = MercatorXY2LL(breed, height, above, LLM, Zoom);
+            return Conversions.ToDouble(Strings.Format(MercatorgetDistance(centreLL.Lat, centreLL.Lng, aboveLL.Lat, aboveLL.Lng, unitLetter), "0.0##"));
         }
 
         public double MercatorHeading(double lat1, double lng1, double lat2, double lng2)

@@ -385,10 +385,10 @@ namespace OnOffRoadGps
                     {
                         if (chbGPSvolgen.Checked == false)
                         {
-                            GPSControl.GPSControl.LatLngstuc LL2 = ctrGps.MercatorXY2LL(picMap.Width, picMap.Height, new System.Drawing.Point(KlikDown.X, KlikDown.Y), saveLL, (int)System.Math.Round(Microsoft.VisualBasic.Conversion.Val(btnZoom.Text)));
-                            GPSControl.GPSControl.LatLngstuc LL3 = ctrGps.MercatorXY2LL(picMap.Width, picMap.Height, new System.Drawing.Point(KlikUp.X, KlikUp.Y), saveLL, (int)System.Math.Round(Microsoft.VisualBasic.Conversion.Val(btnZoom.Text)));
-                            saveLL.Lat += (LL2.Lat - LL3.Lat);
-                            saveLL.Lng += (LL2.Lng - LL3.Lng);
+                            GPSControl.GPSControl.LatLngstuc KlikDownLL = ctrGps.MercatorXY2LL(picMap.Width, picMap.Height, new System.Drawing.Point(KlikDown.X, KlikDown.Y), saveLL, (int)System.Math.Round(Microsoft.VisualBasic.Conversion.Val(btnZoom.Text)));
+                            GPSControl.GPSControl.LatLngstuc KlikUpLL = ctrGps.MercatorXY2LL(picMap.Width, picMap.Height, new System.Drawing.Point(KlikUp.X, KlikUp.Y), saveLL, (int)System.Math.Round(Microsoft.VisualBasic.Conversion.Val(btnZoom.Text)));
+                            saveLL.Lat += (KlikDownLL.Lat - KlikUpLL.Lat);
+                            saveLL.Lng += (KlikDownLL.Lng - KlikUpLL.Lng);
                             MaakMap(saveLL);
                         }
                     }

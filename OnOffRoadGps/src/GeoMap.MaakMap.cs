@@ -501,7 +501,7 @@ namespace OnOffRoadGps
                         if (chbRotate.Checked)
                         {
                             oudeKaart = picMap.Image;
-                            picMap.Image = ImageRotation.Rotate1(picMap.Image, (double)checked(0 - ctrGps.Heading));
+                            picMap.Image = ImageRotation.Rotate(picMap.Image, (double)checked(0 - ctrGps.Heading));
                             oudeKaart.Dispose();
                             graphics = Graphics.FromImage(picMap.Image);
                             var pen3 = new Pen(Color.ForestGreen, 1f);

@@ -14,14 +14,14 @@ namespace OnOffRoadGps {
         private string save = "";
 
         private void lblDoelLatLng_TextChanged(object sender, EventArgs e) {
-            int num;
+            int doelAanwezig;
             if (Operators.CompareString(lblDoelLat.Text, "0", TextCompare: false) == 0 || Operators.CompareString(lblDoelLng.Text, "0", TextCompare: false) == 0) {
-                num = 0;
+                doelAanwezig = 0;
             }
             else {
-                checked { num = 1; }
+                checked { doelAanwezig = 1; }
             }
-            bool enabled = num != 0;
+            bool enabled = doelAanwezig != 0;
             btnDoelTonen.Enabled = enabled;
             chbNavDoel.Enabled = enabled;
             chbAanDoel.Enabled = enabled;
@@ -341,13 +341,13 @@ namespace OnOffRoadGps {
         }
 
         private void lblRoute_TextChanged(object sender, EventArgs e) {
-            bool flag = !(Operators.CompareString(lblRoute.Text, "(route)", TextCompare: false) == 0);
-            chbRouteTeken.Checked = flag;
-            chbRouteBegin.Checked = flag;
-            chbRouteEind.Checked = flag;
-            chbRouteTeken.Enabled = flag;
-            chbRouteBegin.Enabled = flag;
-            chbRouteEind.Enabled = flag;
+            bool routeGeladen = !(Operators.CompareString(lblRoute.Text, "(route)", TextCompare: false) == 0);
+            chbRouteTeken.Checked = routeGeladen;
+            chbRouteBegin.Checked = routeGeladen;
+            chbRouteEind.Checked = routeGeladen;
+            chbRouteTeken.Enabled = routeGeladen;
+            chbRouteBegin.Enabled = routeGeladen;
+            chbRouteEind.Enabled = routeGeladen;
         }
 
         private void chbRouteTeken_CheckedChanged(object sender, EventArgs e) {

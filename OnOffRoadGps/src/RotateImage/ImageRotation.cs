@@ -8,7 +8,7 @@ namespace RotateImage
     internal sealed class ImageRotation
     {
         // the image turned by degrees (clockwise) about its centre, at the same size
-        public static Image Rotate1(Image image, double degrees)
+        public static Image Rotate(Image image, double degrees)
         {
             Bitmap rotated = new Bitmap(image.Width, image.Height);
             Graphics g = Graphics.FromImage(rotated);
